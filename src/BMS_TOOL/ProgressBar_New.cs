@@ -1,0 +1,3 @@
+namespace ProgressBar_New
+{
+}
