@@ -13,7 +13,7 @@ namespace BMS_TOOL
             bool RetOK = false;
 
             var Rep = SyvivioCmd.SendCommand(pack_addr, 219, new byte[] {0x55 }, 150, 300);//获取模拟量信息
-            var Rep1 = SendCommandGetParam(pack_addr, 100, 1,200);
+            var Rep1 = SendCommandGetParam(pack_addr, 100, 1,200, 3);
             if (Rep.Item1 && Rep.Item2 == 0 && Rep1.Item1 && Rep1.Item2 == 0)
             {
                 // A reply shorter than the layout expects throws, the exception is swallowed, and
