@@ -145,15 +145,15 @@ namespace WindowsFormsApplication1
 
 
 
-                // The communication dialog is modal and runs before InitSetting. This means the
-                // saved serial and CAN settings are loaded after the user closes it.
-                FormCommTool.ShowDialog();
-
-                InitControl();
                 // If the settings file is missing or any attribute lookup throws, InitSetting
                 // resets to defaults and rewrites the whole file. Any partly valid settings are
                 // lost.
                 InitSetting();                      //初始化全局参数
+                // The communication dialog is modal and runs after InitSetting, so it starts from
+                // the saved serial settings and the user's choice is what SaveSetting keeps.
+                FormCommTool.ShowDialog();
+
+                InitControl();
                 InitEventHandle();
                 InitMode();
                 InitLanguage();
