@@ -439,7 +439,8 @@ public class SerialHelper
             // Picks up whatever came in after the first read or after the timeout.
             all_len = serial_port.BytesToRead;//找重复的bool 后 基本都会有数据漏收
             byte[] rev_buffer = new byte[all_len];
-            serial_port.Read(rev_buffer, 0, all_len);
+            // Mono's Read waits for at least one byte even when asked for none.
+            if (all_len > 0) serial_port.Read(rev_buffer, 0, all_len);
             // The final result is the bytes read first, followed by the remainder.
             byte[] send_rev_merge = new byte[huoqu_byte.Length + rev_buffer.Length];//两帧数据缓冲器  防止有两帧回复数据时 后一帧数据回复丢失
             for (int i = 0; i < send_rev_merge.Length; i++)
@@ -511,7 +512,7 @@ public class SerialHelper
         }
         // Reached only when nothing was buffered or an exception was thrown; in that case the read
         // may throw again.
-        byte[] unlength_buffer = new byte[length]; serial_port.Read(unlength_buffer, 0, length);
+        byte[] unlength_buffer = new byte[length]; if (length > 0) serial_port.Read(unlength_buffer, 0, length);
         return unlength_buffer;
     }
 
