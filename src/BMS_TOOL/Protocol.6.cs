@@ -372,8 +372,8 @@ namespace BMS_TOOL
                 {
                     History.Data.WarningLevel = "";
                     // The fault code is the mode byte, which here also advances the index. Codes
-                    // in either list give the same label text; any other code leaves the label
-                    // empty.
+                    // in the first list give "一级告警", codes in the second "二级告警"; any other code
+                    // leaves the label empty.
                     int[] GradeOneFault = { 0x2B, 0x33, 0x34, 0x6D };
                     int[] GradeTwoFault = { 0x37, 0x1B, 0x6C, 0x17, 0x18, 0x15, 0x16, 0x19, 0x1A, 0x29, 0x6E };
                     int fault = rev[decode_index++];
@@ -388,7 +388,7 @@ namespace BMS_TOOL
                     {
                         if (GradeTwoFault[i] == fault)
                         {
-                            History.Data.WarningLevel = "一级告警";
+                            History.Data.WarningLevel = "二级告警";
                         }
                     }
                     // Current is a signed 16-bit value in hundredths, so 0xFF38 gives -200, which
@@ -536,7 +536,7 @@ namespace BMS_TOOL
                     {
                         if (GradeTwoFault[i] == fault)
                         {
-                            History.Data.WarningLevel = "一级告警";
+                            History.Data.WarningLevel = "二级告警";
                         }
                     }
                     short s_temp = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
