@@ -792,7 +792,8 @@ class Board:
             target = datetime.datetime((d[0] << 8) | d[1], d[2], d[3], d[4], d[5], d[6])
         except ValueError:
             return False
-        self.s["clock_offset"] = round((target - datetime.datetime.now()).total_seconds(), 3)
+        # Not rounded: a read right after setting must not show the second before the one set.
+        self.s["clock_offset"] = (target - datetime.datetime.now()).total_seconds()
         return True
 
     # ------------------------------------------------------------ commands: registers
@@ -1316,6 +1317,10 @@ class Board:
 
     def store_block(self, blk, block, neg_sum):
         b = self.s["boot"]
+        if blk == b.get("corrupt_block"):
+            # Control "set boot.corrupt_block N": block N arrives with its first byte changed, as
+            # line noise would leave it, so its sum no longer matches.
+            block = bytes([block[0] ^ 0xFF]) + bytes(block[1:])
         if blk < 0 or (sum(block) + neg_sum) & 0xFFFF:
             b["errors"] += 1
             return E_BLOCK, b""
@@ -1461,7 +1466,7 @@ class Board:
             self.resize_cells(int(value))
             self.set_reg(REG_CELL_CFG, cell_cfg_encode(len(s["cells"])))
         elif key == "clock":
-            s["clock_offset"] = round((parse_time(value) - datetime.datetime.now()).total_seconds(), 3)
+            s["clock_offset"] = (parse_time(value) - datetime.datetime.now()).total_seconds()
         elif key == "baud":
             code = {9600: 4, 19200: 5}[int(value)]
             self.mem_write(REG_BAUD, bytes([code, code]))
