@@ -1,7 +1,11 @@
 using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsFormsApplication1;
+using Xunit;
 
 namespace BMS_TOOL.Tests
 {
@@ -13,6 +17,7 @@ namespace BMS_TOOL.Tests
     public static class App
     {
         private static Form1 main;
+        private static Thread ui;
 
         public static Form1 Main
         {
@@ -22,8 +27,12 @@ namespace BMS_TOOL.Tests
                 {
                     if (main == null)
                     {
+                        // Form1 makes its settings folder in the working folder: keep it out of
+                        // the source tree.
+                        Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+                        LanguagePack.Load();
                         ManualResetEvent shown = new ManualResetEvent(false);
-                        Thread ui = new Thread(() =>
+                        ui = new Thread(() =>
                         {
                             Application.Idle += CloseCommTool;
                             Form1 form = new Form1();
@@ -38,6 +47,23 @@ namespace BMS_TOOL.Tests
                     }
                     return main;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Ends the message loop without closing Form1 (its FormClosing ends the process).
+        /// </summary>
+        public static void Shutdown()
+        {
+            if (main != null)
+            {
+                main.Invoke((Action)(() =>
+                {
+                    main.Dispose();
+                    Application.ExitThread();
+                }));
+                ui.Join(10000);
+                main = null;
             }
         }
 
@@ -88,6 +114,51 @@ namespace BMS_TOOL.Tests
         private static void Assert(bool condition)
         {
             Xunit.Assert.True(condition, "the main window did not come up");
+        }
+    }
+
+    /// <summary>
+    /// The tests that run through the main window share it, one after another, and it is shut
+    /// down after the last of them.
+    /// </summary>
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppCollection.Fixture>
+    {
+        public class Fixture : IDisposable
+        {
+            public void Dispose()
+            {
+                App.Shutdown();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Language_Pack.csv as Language.Init_Language_Pack reads it: under the test host,
+    /// Application.StartupPath is the host's folder, so the pack beside the tests is read here
+    /// into the same table.
+    /// </summary>
+    public static class LanguagePack
+    {
+        public static void Load()
+        {
+            DataTable table = (DataTable)typeof(csv.Language).GetField("Language_Data", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (table)
+            {
+                if (table.Rows.Count > 0)
+                {
+                    return;
+                }
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language_Pack.csv");
+                for (int j = table.Columns.Count; j < 10; j++)
+                {
+                    table.Columns.Add();
+                }
+                foreach (string line in File.ReadAllLines(path, csv.Language.GetType(path)))
+                {
+                    table.Rows.Add(line.Split(','));
+                }
+            }
         }
     }
 }

@@ -24,6 +24,7 @@ namespace BMS_TOOL.Tests
 
         public Board(string args = "")
         {
+            LanguagePack.Load();
             Port = Path.Combine(Path.GetTempPath(), "bms_" + Guid.NewGuid().ToString("N").Substring(0, 8));
             process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Root, "stubs", "bms_board.py") + "\" --link " + Port + " " + args)
             {

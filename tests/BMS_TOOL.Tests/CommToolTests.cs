@@ -6,6 +6,7 @@ using Xunit;
 
 namespace BMS_TOOL.Tests
 {
+    [Collection("App"), Trait("Category", "App")]
     public class CommToolTests
     {
         /// <summary>

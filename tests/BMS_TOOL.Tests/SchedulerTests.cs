@@ -5,6 +5,7 @@ using Xunit;
 
 namespace BMS_TOOL.Tests
 {
+    [Collection("App"), Trait("Category", "App")]
     public class SchedulerTests
     {
         /// <summary>
