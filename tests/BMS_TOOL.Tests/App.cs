@@ -31,6 +31,9 @@ namespace BMS_TOOL.Tests
                         // the source tree.
                         Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
                         LanguagePack.Load();
+                        // Mono's file dialogs open on the desktop folder and stop with a message
+                        // box when a fresh machine has none.
+                        Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
                         ManualResetEvent shown = new ManualResetEvent(false);
                         ui = new Thread(() =>
                         {
