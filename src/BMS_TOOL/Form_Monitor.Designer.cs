@@ -93,36 +93,6 @@ namespace BMS_TOOL
             this.ResumeLayout(false);
         }
 
-        private static GroupBox NewGroupBox(string name, string text, int x, int y, int width, int height)
-        {
-            GroupBox box = new GroupBox();
-            box.Name = name;
-            box.Text = text;
-            box.Location = new Point(x, y);
-            box.Size = new Size(width, height);
-            return box;
-        }
-
-        /// <summary>
-        /// 在parent中加一对 label_item / textBox_item（只读），返回textBox
-        /// </summary>
-        private static TextBox NewItem(Control parent, string item, string text, int x, int y, int label_width, int box_width)
-        {
-            Label label = new Label();
-            label.Name = "label_" + item;
-            label.Text = text;
-            label.Location = new Point(x, y + 3);
-            label.Size = new Size(label_width, 17);
-            TextBox box = new TextBox();
-            box.Name = "textBox_" + item;
-            box.ReadOnly = true;
-            box.Location = new Point(x + label_width, y);
-            box.Size = new Size(box_width, 23);
-            parent.Controls.Add(label);
-            parent.Controls.Add(box);
-            return box;
-        }
-
         /// <summary>
         /// 状态框：标题在上，多行只读文本在下
         /// </summary>

@@ -8,9 +8,6 @@ namespace BMS_TOOL
     /// </summary>
     public partial class Form_Parallel : Form_Task
     {
-        //上次读取的时间，读取间隔为CommTool.IntervalTime
-        private DateTime LastReadTime = DateTime.MinValue;
-
         public Form_Parallel()
         {
             InitializeComponent();
@@ -18,21 +15,10 @@ namespace BMS_TOOL
 
         protected override void TaskHandle()
         {
-            //串口未打开时不读取
-            if (CommTool.IsOpen == false)
+            if (IsReadTime() == false)
             {
                 return;
             }
-            int interval;
-            if (int.TryParse(CommTool.IntervalTime, out interval) == false)
-            {
-                interval = 1000;
-            }
-            if ((DateTime.Now - LastReadTime).TotalMilliseconds < interval)
-            {
-                return;
-            }
-            LastReadTime = DateTime.Now;
 
             if (Protocol.ReadParallelData(BmsData.PackAddr))
             {

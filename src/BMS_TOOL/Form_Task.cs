@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -29,6 +30,62 @@ namespace BMS_TOOL
         /// </summary>
         protected virtual void TaskHandle()
         {
+        }
+
+        //上次读取的时间，读取间隔为CommTool.IntervalTime
+        private DateTime LastReadTime = DateTime.MinValue;
+
+        /// <summary>
+        /// 串口打开且距上次读取已过刷新间隔（CommTool.IntervalTime，未设置时为1000ms）时返回true
+        /// </summary>
+        protected bool IsReadTime()
+        {
+            //串口未打开时不读取
+            if (CommTool.IsOpen == false)
+            {
+                return false;
+            }
+            int interval;
+            if (int.TryParse(CommTool.IntervalTime, out interval) == false)
+            {
+                interval = 1000;
+            }
+            if ((DateTime.Now - LastReadTime).TotalMilliseconds < interval)
+            {
+                return false;
+            }
+            LastReadTime = DateTime.Now;
+            return true;
+        }
+
+        protected static GroupBox NewGroupBox(string name, string text, int x, int y, int width, int height)
+        {
+            GroupBox box = new GroupBox();
+            box.Name = name;
+            box.Text = text;
+            box.Location = new Point(x, y);
+            box.Size = new Size(width, height);
+            return box;
+        }
+
+        /// <summary>
+        /// 在parent中加一对 label_item / textBox_item（只读），返回textBox
+        /// </summary>
+        protected static TextBox NewItem(Control parent, string item, string text, int x, int y, int label_width, int box_width)
+        {
+            Label label = new Label();
+            label.Name = "label_" + item;
+            label.Text = text;
+            label.Location = new Point(x, y + 3);
+            label.Size = new Size(label_width, 17);
+            TextBox box = new TextBox();
+            box.Name = "textBox_" + item;
+            box.ReadOnly = true;
+            box.Location = new Point(x + label_width, y);
+            box.Size = new Size(box_width, 23);
+            parent.Controls.Add(label);
+            parent.Controls.Add(box);
+            return box;
         }
 
         private void Thread_Main_Handle()
