@@ -41,7 +41,6 @@ namespace BMS_TOOL
         /// </summary>
         public class ParamType
         {
-            public string Name = "";
             public string Algo = "";
             public string Value = "";
         }
@@ -68,7 +67,7 @@ namespace BMS_TOOL
             ListParam2.Clear();
             for (int i = 0; i < ParamInfo.ListParam.Count && i < PARAM_NUM_MAX * 2; i++)
             {
-                ParamType param = new ParamType { Name = ParamInfo.ListParam[i].Name, Algo = ParamInfo.ListParam[i].Algo2 };
+                ParamType param = new ParamType { Algo = ParamInfo.ListParam[i].Algo2 };
                 if (i < PARAM_NUM_MAX)
                 {
                     ListParam1.Add(param);

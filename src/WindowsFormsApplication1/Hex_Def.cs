@@ -20,7 +20,7 @@ namespace WindowsFormsApplication1
         public const int BLOCK_SIZE = 128;
         const byte PAD = 0xFF;
 
-        public byte[] Image = new byte[0];
+        private byte[] Image = new byte[0];
         public int BlockNum = 0;
         public int CheckSum = 0;
         public string McuType = "PIC";
