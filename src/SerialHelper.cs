@@ -263,23 +263,23 @@ public class SerialHelper
         SerialHelper.DebugWrite(text_state);
     }
     /// <summary>
-    /// Settings are applied before the try block, so an invalid baud or name throws to the caller
-    /// instead of returning false. An open port is closed first so that its name can be changed.
+    /// An open port is closed first so that its name can be changed; an invalid baud or name
+    /// returns false.
     /// </summary>
     public static bool OpenSerialPort(string Comx, int uBaud, StopBits stop_bit, Parity uparity, int data_bits)
     {
         bool status_state = false;
-        serial_port.PortName = Comx;//通讯
-        serial_port.BaudRate = uBaud;//波特率
-        serial_port.StopBits = stop_bit;//停止位数
-        serial_port.Parity = uparity;//计算
-        serial_port.DataBits = data_bits;//数据位
         try
         {
             if (serial_port.IsOpen)
             {
                 serial_port.Close();
             }
+            serial_port.PortName = Comx;//通讯
+            serial_port.BaudRate = uBaud;//波特率
+            serial_port.StopBits = stop_bit;//停止位数
+            serial_port.Parity = uparity;//计算
+            serial_port.DataBits = data_bits;//数据位
             try
             {
                 serial_port.Open();

@@ -40,8 +40,7 @@ Layout choices (where the program's code leaves one):
   * Registers: one word space for 0x83 read / 0x90 write / 0x96 read (key "registers", decimal
     address -> u16). Reg 100 (0x64) = full capacity x100; 110/111 (0x6E/0x6F) function words;
     180 (0xB4) cell configuration, kept equal to the cell count (a mask of M bits for 5..16
-    cells, else the count); 181 (0xB5) temperature-valid mask. A read of 0x100 returns at least 4
-    words, as GetCalibOffset reads 4 whatever it asks for. 0x90/0xBC/0x92 replies echo
+    cells, else the count); 181 (0xB5) temperature-valid mask. 0x90/0xBC/0x92 replies echo
     reg_hi reg_lo n_hi n_lo.
   * Calibration offsets live in registers, signed 16-bit: cells 1-16 at 0xB9..0xC8, cells 17-32 at
     0x100..0x10F, pack at 0xC9 (0.01 V), temperatures 1-7 at 0xCA..0xD0 (0.1 C), current at 0xD1
@@ -804,8 +803,6 @@ class Board:
         reg, n = (d[0] << 8) | d[1], (d[2] << 8) | d[3]
         if not 1 <= n <= 127 or reg + n > 0x10000:
             return E_DATA, b""
-        if cmd == 0x83 and reg == REG_CELL_OFS2 and n < 4:
-            n = 4   # GetCalibOffset reads 4 words whatever it asks for
         words = b"".join(be16(self.reg(r)) for r in range(reg, reg + n))
         return OK, bytes([len(words)]) + words
 

@@ -63,19 +63,19 @@ namespace BMS_TOOL
 
             // Index meaning: 0 is a yellow int, 1 a green int, 2 any other int, 3 a float or
             // double shown with two decimals, 4 text or an empty cell.
-            style[0].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("D");
+            style[0].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0");
             style[0].FillForegroundColor = HSSFColor.Yellow.Index;
   
-            style[1].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("D");
+            style[1].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0");
             style[1].FillForegroundColor = HSSFColor.Green.Index;
 
-            style[2].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("D");
+            style[2].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0");
             style[2].FillForegroundColor = HSSFColor.White.Index;
 
             style[3].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0.00");
             style[3].FillForegroundColor = HSSFColor.White.Index;
 
-            style[4].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("");
+            style[4].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("General");
             style[4].FillForegroundColor = HSSFColor.White.Index;
 
             //填写表头 ()
@@ -189,19 +189,19 @@ namespace BMS_TOOL
                 style[j].IsLocked = Lock;
             }
 
-            style[0].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("D");
+            style[0].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0");
             style[0].FillForegroundColor = HSSFColor.Yellow.Index;
 
-            style[1].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("D");
+            style[1].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0");
             style[1].FillForegroundColor = HSSFColor.Green.Index;
 
-            style[2].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("D");
+            style[2].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0");
             style[2].FillForegroundColor = HSSFColor.White.Index;
 
             style[3].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("0.00");
             style[3].FillForegroundColor = HSSFColor.White.Index;
 
-            style[4].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("");
+            style[4].DataFormat = NPOI.HSSF.UserModel.HSSFDataFormat.GetBuiltinFormat("General");
             style[4].FillForegroundColor = HSSFColor.White.Index;
 
             // Column widths come from the widest measured header or cell text in 9 pt 微软雅黑, times
@@ -294,9 +294,11 @@ namespace BMS_TOOL
             {
                 FileStream Sourcefs = new FileStream(sourcePath, FileMode.Open, FileAccess.Read);
                 HSSFWorkbook workbook = new HSSFWorkbook(Sourcefs);
-                Sourcefs = new FileStream(destinationPath, FileMode.Create);
-                workbook.Write(Sourcefs);
                 Sourcefs.Close();
+                using (FileStream Destinationfs = new FileStream(destinationPath, FileMode.Create))
+                {
+                    workbook.Write(Destinationfs);
+                }
 
                 return true;
             }
@@ -330,7 +332,7 @@ namespace BMS_TOOL
                     for (int j = 0; j < list[i].Cells.Count; j++)
                     {
                         ICell cell = row.CreateCell(j);
-                        String val = list[i].Cells[j].Value.ToString();
+                        String val = Convert.ToString(list[i].Cells[j].Value);
                         int result_int = 0;
                         double result_double = 0;
                         if (int.TryParse(val, out result_int))
@@ -351,17 +353,14 @@ namespace BMS_TOOL
                 workbook.Write(ms);
 
                 byte[] bytes = ms.ToArray();
-                // OpenOrCreate does not truncate, so if the new content is shorter, old bytes stay
-                // at the end of the file.
-                using (FileStream setSreamData = new FileStream(path, FileMode.OpenOrCreate))
+                using (FileStream setSreamData = new FileStream(path, FileMode.Create))
                 {
                     setSreamData.Write(bytes, 0, bytes.Length);
                     setSreamData.Flush();
                 }
                 ms.Close();
                 if (readfs != null) { readfs.Close(); }
-
-                
+                return true;
             }
             catch
             {

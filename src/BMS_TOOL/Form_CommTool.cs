@@ -104,17 +104,7 @@ namespace BMS_TOOL
             StopBits stop_bits = comboBox_stopbits.SelectedItem == null ? StopBits.One : (StopBits)comboBox_stopbits.SelectedItem;
             Parity parity = comboBox_parity.SelectedItem == null ? Parity.None : (Parity)comboBox_parity.SelectedItem;
 
-            bool isok;
-            try
-            {
-                isok = SerialHelper.OpenSerialPort(port, baud, stop_bits, parity, data_bits);
-            }
-            catch (Exception)
-            {
-                // OpenSerialPort applies the settings before its own try, so a bad name or baud
-                // throws here.
-                isok = false;
-            }
+            bool isok = SerialHelper.OpenSerialPort(port, baud, stop_bits, parity, data_bits);
             if (!isok)
             {
                 MessageBox.Show("打开串口失败：" + port);

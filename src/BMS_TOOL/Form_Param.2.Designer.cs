@@ -8,6 +8,8 @@ namespace BMS_TOOL
             // groupBox17
             // 
             
+            this.groupBox17.Controls.Add(this.label61);
+            this.groupBox17.Controls.Add(this.label62);
             this.groupBox17.Controls.Add(this.label63);
             this.groupBox17.Controls.Add(this.label64);
             this.groupBox17.Controls.Add(this.label65);

@@ -557,9 +557,8 @@ namespace BMS_TOOL
                 if (result.Item1 && result.Item2 == 0)
                 {
                     int offset = 1;
-                    // Only four extra offsets are read, for cells 17 to 20, whatever count was
-                    // asked for.
-                    for (int i = 0; i < 4; i++)
+                    // One offset for each extra cell, as asked for.
+                    for (int i = 0; i < get_cell_num; i++)
                     {
                         BmsData.Pack[pack_addr].Cell.Offset[16 + i] = (short)(result.Item3[offset++] * 256 + result.Item3[offset++]);
                     }

@@ -654,9 +654,8 @@ namespace BMS_TOOL
     
             for (int i = 0; i < 32; i++)
             {
-                // Unlike the other setters this does not pad, so an id shorter than 32 characters
-                // throws IndexOutOfRangeException. Each char is cut to its low byte.
-                data[1 + i] = (byte)id[i];
+                // Padded with zeros like the other setters; each char is cut to its low byte.
+                data[1 + i] = i < id.Length ? (byte)id[i] : (byte)0x00;
             }
             
             var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 500, 3);

@@ -617,11 +617,10 @@ namespace BMS_TOOL
                 History.Data.Cur /= 100.0;
                 History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                 History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];
-                // Soc is computed from raw Rcap (hundredths) before scaling, against whatever FCC
-                // the previous record left behind, since this format carries no FCC. A zero FCC
-                // yields an undefined int.
-                History.Data.Soc = (int)(History.Data.Rcap * 100 / History.Data.FCC);
                 History.Data.Rcap /= 100.0;
+                // Soc is computed against whatever FCC the previous record or the history info
+                // left behind, since this format carries no FCC. A zero FCC yields an undefined int.
+                History.Data.Soc = (int)(History.Data.Rcap * 100 / History.Data.FCC);
                 if (History.Data.Soc > 100)
                     History.Data.Soc = 100;
                 for (int i = 0; i < 8; i++)
@@ -711,8 +710,8 @@ namespace BMS_TOOL
                 History.Data.Cur /= 100.0;
                 History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                 History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];
-                History.Data.Soc = (int)(History.Data.Rcap * 100 / History.Data.FCC);
                 History.Data.Rcap /= 100.0;
+                History.Data.Soc = (int)(History.Data.Rcap * 100 / History.Data.FCC);
                 if (History.Data.Soc > 100)
                     History.Data.Soc = 100;
                 for (int i = 0; i < 8; i++)

@@ -581,13 +581,14 @@ namespace BMS_TOOL
         public static bool GetComBurglarAlarmFunc(int pack_addr)
         {
             // The four-byte payload selects one register, address 0x02 0x02 with a count of one;
-            // the function flag is bit 5 of the low byte at offset 1.
+            // the register's 16-bit value is bytes 1 and 2, high byte first, and the function flag
+            // is bit 5 of its low byte at offset 2.
             Tuple<bool, byte, byte[]> result = SyvivioCmd.SendCommand(pack_addr, 0x96, new byte[] { 0x02, 0x02, 0x00, 0x01 }, 8, 300, 3);
             if (result.Item1 && result.Item2 == 0)
             {
                 // The state is stored per pack, so pack_addr must be a valid index into
                 // BmsData.Pack.
-                BmsData.Pack[pack_addr].ComBurglarAlarmFunc = (result.Item3[1] & (1 << 5)) > 0;
+                BmsData.Pack[pack_addr].ComBurglarAlarmFunc = (result.Item3[2] & (1 << 5)) > 0;
                 return true;
             }
             else

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Data;
@@ -33,21 +34,60 @@ namespace csv
                 DataColumn workCol = new DataColumn();
                 Language_Data.Columns.Add(workCol);
             }
-            while ((strLine = sr.ReadLine()) != null)
+            try
             {
-                // A plain comma split, with no quote handling. A line with more than 10 fields
-                // throws.
-                aryLine = strLine.Split(new char[] { ',' });
-                DataRow dr = Language_Data.NewRow();
-                //下面的0,1,2,是csv表格列数0~n,列数决定循环的次数。如果n=3；
-                for (int i = 0; i < aryLine.Length; i++)
+                while ((strLine = sr.ReadLine()) != null)
                 {
-                    dr[i] = aryLine[i];
+                    // Commas inside a quoted field belong to the text; fields past the table's
+                    // columns are dropped.
+                    aryLine = SplitLine(strLine);
+                    DataRow dr = Language_Data.NewRow();
+                    //下面的0,1,2,是csv表格列数0~n,列数决定循环的次数。如果n=3；
+                    for (int i = 0; i < aryLine.Length && i < Language_Data.Columns.Count; i++)
+                    {
+                        dr[i] = aryLine[i];
+                    }
+                    Language_Data.Rows.Add(dr);
                 }
-                Language_Data.Rows.Add(dr);
             }
-            sr.Close();
-            fs1.Close();
+            finally
+            {
+                sr.Close();
+                fs1.Close();
+            }
+        }
+        /// <summary>
+        /// Splits one line of the pack at the commas outside double quotes; "" inside quotes
+        /// stands for one quote.
+        /// </summary>
+        private static String[] SplitLine(String line)
+        {
+            List<String> fields = new List<String>();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+            for (int i = 0; i < line.Length; i++)
+            {
+                if (line[i] == '"' && quoted && i + 1 < line.Length && line[i + 1] == '"')
+                {
+                    field.Append('"');
+                    i++;
+                }
+                else if (line[i] == '"')
+                {
+                    quoted = !quoted;
+                }
+                else if (line[i] == ',' && !quoted)
+                {
+                    fields.Add(field.ToString());
+                    field.Clear();
+                }
+                else
+                {
+                    field.Append(line[i]);
+                }
+            }
+            fields.Add(field.ToString());
+            return fields.ToArray();
         }
         /// <summary>
         /// 获取语言包中csv文件存储的特定的字符
@@ -91,10 +131,10 @@ namespace csv
         /// <returns></returns>
         public static Encoding GetType(string FILE_NAME)
         {
-            FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read);
-            Encoding result = GetType(fs);
-            fs.Close();
-            return result;
+            using (FileStream fs = new FileStream(FILE_NAME, FileMode.Open, FileAccess.Read))
+            {
+                return GetType(fs);
+            }
         }
         /// <summary>
         /// The whole file is read. UTF-8 wins if the bytes are valid UTF-8 or start with a BOM;
@@ -129,7 +169,7 @@ namespace csv
         }
         /// <summary>
         /// Checks that each lead byte announces 2 to 6 bytes and that each continuation byte is
-        /// 10xxxxxx. A sequence cut off at the end throws, and does not return false.
+        /// 10xxxxxx. A sequence cut off at the end is not UTF-8.
         /// </summary>
         private static bool IsUTF8Bytes(byte[] data)
         {
@@ -166,11 +206,7 @@ namespace csv
                     charByteCounter--;
                 }
             }
-            if (charByteCounter > 1)
-            {
-                throw new Exception("非预期的byte格式");
-            }
-            return true;
+            return charByteCounter == 1;
         }
     }
 }

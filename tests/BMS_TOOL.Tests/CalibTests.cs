@@ -133,6 +133,20 @@ namespace BMS_TOOL.Tests
 		}
 
 		[Fact]
+		public void Refresh_MoreThanTwentyCells_ShowsEachExtraOffset()
+		{
+			using (Screen screen = new Screen())
+			using (Board board = Board.Open())
+			{
+				board.Set("cells", Enumerable.Repeat(3300, 24).ToArray());
+				board.Set("registers.0x107", 7);   // cell 24
+				screen.Tick();
+				screen.Turn();
+				Assert.Equal("7", screen.Form.ListCell[23].textBox_offset.Text);
+			}
+		}
+
+		[Fact]
 		public void Calibrate_CellPackTempCurrent_ReadingsBecomeTargets()
 		{
 			using (Screen screen = new Screen())

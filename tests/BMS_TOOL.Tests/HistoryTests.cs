@@ -133,6 +133,7 @@ namespace BMS_TOOL.Tests
                     for (int j = 0; j < grid.ColumnCount; j++)
                     {
                         Assert.Equal(grid.Columns[j].HeaderText, sheet.GetRow(0).GetCell(j).StringCellValue);
+                        Assert.Equal("General", sheet.GetRow(0).GetCell(j).CellStyle.GetDataFormatString());
                     }
                     for (int i = 0; i < grid.Rows.Count; i++)
                     {
@@ -141,14 +142,47 @@ namespace BMS_TOOL.Tests
                             object value = grid.Rows[i].Cells[j].Value;
                             ICell cell = sheet.GetRow(i + 1).GetCell(j);
                             if (value is int || value is double)
+                            {
                                 Assert.Equal(Convert.ToDouble(value), cell.NumericCellValue);
+                                Assert.Equal(value is int ? "0" : "0.00", cell.CellStyle.GetDataFormatString());
+                            }
                             else
+                            {
                                 Assert.Equal(value ?? "", cell.StringCellValue);
+                            }
                         }
                     }
                 }
                 File.Delete(file);
             }
+        }
+
+        [Fact]
+        public void AddRows_AppendsToAnXlsLongerThanItsWorkbook()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "rows_" + Guid.NewGuid().ToString("N") + ".xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            book.CreateSheet("电量").CreateRow(0).CreateCell(0).SetCellValue("序号");
+            using (FileStream fs = File.Create(file))
+            {
+                book.Write(fs);
+                fs.Write(new byte[20000], 0, 20000);   // padding past the workbook, as some writers leave
+            }
+            long padded = new FileInfo(file).Length;
+            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+            grid.Columns.Add("a", "a");
+            grid.Columns.Add("b", "b");
+            grid.Columns.Add("c", "c");
+            grid.Rows.Add(1, "2.5", null);
+
+            Assert.True(new ExcelHelper().AddRows(file, 0, new List<DataGridViewRow> { grid.Rows[0] }));
+            Assert.True(new FileInfo(file).Length < padded);
+            using (FileStream fs = File.OpenRead(file))
+            {
+                IRow row = new HSSFWorkbook(fs).GetSheetAt(0).GetRow(1);
+                Assert.Equal(new object[] { 1.0, 2.5, "" }, new object[] { row.GetCell(0).NumericCellValue, row.GetCell(1).NumericCellValue, row.GetCell(2).StringCellValue });
+            }
+            File.Delete(file);
         }
 
         [Fact]

@@ -173,11 +173,11 @@ namespace BMS_TOOL.Tests
                 board.Set("registers.34", 0x1234);
                 Assert.Equal(new byte[] { 4, 0x00, 0x03, 0x12, 0x34 }, Protocol.SendCommandGetParam(1, 33, 2, 300, 3).Item3);
 
-                // Burglar alarm (0x96): function flag is bit 5 of the high byte of 0x202, time in 0x20E.
-                Set(board, "registers.0x202", 0x2000, "registers.0x20E", 300);
+                // Burglar alarm (0x96): function flag is bit 5 of the low byte of 0x202, time in 0x20E.
+                Set(board, "registers.0x202", 0x0020, "registers.0x20E", 300);
                 Assert.True(Protocol.GetComBurglarAlarmFunc(1) && Protocol.GetComBurglarAlarmTime(1));
                 Assert.Equal(Tuple.Create(true, 300), Tuple.Create(P.ComBurglarAlarmFunc, P.ComBurglarAlarmTime));
-                board.Set("registers.0x202", 0x00FF);
+                board.Set("registers.0x202", 0xFFDF);
                 Assert.True(Protocol.GetComBurglarAlarmFunc(1));
                 Assert.False(P.ComBurglarAlarmFunc);
             }
@@ -362,6 +362,28 @@ namespace BMS_TOOL.Tests
         }
 
         [Fact]
+        public void History_OtherFormats_SocFromScaledCapacityAndGradeTwoFaults()
+        {
+            // DM and the other format carry no FCC: Soc is the capacity against the full capacity
+            // the history info read.
+            foreach (string version in new[] { "DM", "03" })
+            {
+                using (Board board = Open("--history-version " + version))
+                {
+                    Assert.True(Protocol.GetHistoryVersion(1, 5) && Protocol.GetHistoryInfo(1));
+                    Assert.True(Protocol.GetRecord(1, 0, "运行履历"));
+                    Assert.Equal((int)(D(board.Get("records.running.0.rcap")) * 100 / D(board.Get("full_cap"))), History.Data.Soc);
+                }
+            }
+            using (Board board = Open("--history-version 05"))
+            {
+                // The first alarm record's fault 0x17 is in the second-grade list.
+                Assert.True(Protocol.GetHistoryVersion(1, 5) && Protocol.GetRecord(1, 0, "告警履历"));
+                Assert.Equal("二级告警", History.Data.WarningLevel);
+            }
+        }
+
+        [Fact]
         public void EnableWrite_AnswersEachOfTheFiveChallengeBranches()
         {
             using (Board board = Open())
@@ -542,6 +564,9 @@ namespace BMS_TOOL.Tests
                 Assert.True(Protocol.GetProductID(1));
                 // Only the company ID has its NUL padding (and its spaces) removed.
                 Assert.Equal(new[] { full, "NEW-42", "ACME7" }, new[] { DtuData.DefaultProductID, DtuData.NewProductID.TrimEnd('\0'), DtuData.CompanyID });
+                // A shorter default ID is padded like the others.
+                Assert.True(Protocol.SetDefaultProductID(1, "DEF-9"));
+                Assert.Equal("DEF-9", ((object[])board.Get("product_ids"))[0]);
 
                 Assert.True(Protocol.SetTSmartIP(1, "10.0.0.1:1234"));
                 Assert.Equal("10.0.0.1:1234", board.Get("tsmart_ip"));
@@ -694,6 +719,19 @@ namespace BMS_TOOL.Tests
                 Thread.Sleep(300);
                 Assert.Equal(Reply(board), helper.SlaveReceiveMessage(200));
                 Assert.Empty(helper.SlaveReceiveMessage(100));
+            }
+        }
+
+        [Fact]
+        public void OpenSerialPort_WhileOpen_SwitchesToTheOtherPort()
+        {
+            using (Board first = ProtocolTests.Open())
+            using (Board second = new Board())
+            {
+                second.Set("product_code", "SECOND-0002");
+                Assert.True(SerialHelper.OpenSerialPort(second.Port, 9600, StopBits.One, Parity.None, 8));
+                Assert.True(Protocol.GetBmsProductCode(1));
+                Assert.Equal("SECOND-0002", BmsData.Pack[1].ProductCode);
             }
         }
 
