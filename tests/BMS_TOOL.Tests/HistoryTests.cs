@@ -169,13 +169,14 @@ namespace BMS_TOOL.Tests
                 fs.Write(new byte[20000], 0, 20000);   // padding past the workbook, as some writers leave
             }
             long padded = new FileInfo(file).Length;
-            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
-            grid.Columns.Add("a", "a");
-            grid.Columns.Add("b", "b");
-            grid.Columns.Add("c", "c");
-            grid.Rows.Add(1, "2.5", null);
-
-            Assert.True(new ExcelHelper().AddRows(file, 0, new List<DataGridViewRow> { grid.Rows[0] }));
+            using (DataGridView grid = new DataGridView { AllowUserToAddRows = false })
+            {
+                grid.Columns.Add("a", "a");
+                grid.Columns.Add("b", "b");
+                grid.Columns.Add("c", "c");
+                grid.Rows.Add(1, "2.5", null);
+                Assert.True(new ExcelHelper().AddRows(file, 0, new List<DataGridViewRow> { grid.Rows[0] }));
+            }
             Assert.True(new FileInfo(file).Length < padded);
             using (FileStream fs = File.OpenRead(file))
             {
