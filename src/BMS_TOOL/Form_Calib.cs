@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using ProgressBar_New;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -6,7 +6,7 @@ namespace BMS_TOOL
 {
     public partial class Form_Param : Form
     {
-        //此方法自动生成，if the procedure is too long, 此处是代码太长自动截取出来的,如无必要不要更改
+        //此方法自动生成，此处是代码太长自动截取出来的,如无必要不要更改
         private void InitializeComponentPart5()
         {
             this.groupBox53.Controls.Add(this.label283);

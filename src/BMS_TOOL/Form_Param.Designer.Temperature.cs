@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using ProgressBar_New;
 using NPOI.HSSF.UserModel;
 using NPOI.HPSF;
 using NPOI.HSSF.Util;
