@@ -11,7 +11,7 @@ namespace BMS_TOOL
             // checkBox_function1_11
             // 
             this.checkBox_function1_11.AutoSize = true;
-            this.checkBox_function1_11.Location = new System.Drawing.Point(6 * 1, 263);
+            this.checkBox_function1_11.Location = new System.Drawing.Point(6, 263);
             this.checkBox_function1_11.Name = "checkBox_function1_11";
             this.checkBox_function1_11.Size = new System.Drawing.Size(73, 21);
             this.checkBox_function1_11.TabIndex = 143;
@@ -21,7 +21,7 @@ namespace BMS_TOOL
             // checkBox_function1_10
             // 
             this.checkBox_function1_10.AutoSize = true;
-            this.checkBox_function1_10.Location = new System.Drawing.Point(6 * 1, 239);
+            this.checkBox_function1_10.Location = new System.Drawing.Point(6, 239);
             this.checkBox_function1_10.Name = "checkBox_function1_10";
             this.checkBox_function1_10.Size = new System.Drawing.Size(87, 21);
             this.checkBox_function1_10.TabIndex = 142;
@@ -31,7 +31,7 @@ namespace BMS_TOOL
             // checkBox_function1_9
             // 
             this.checkBox_function1_9.AutoSize = true;
-            this.checkBox_function1_9.Location = new System.Drawing.Point(6 * 1, 215);
+            this.checkBox_function1_9.Location = new System.Drawing.Point(6, 215);
             this.checkBox_function1_9.Name = "checkBox_function1_9";
             this.checkBox_function1_9.Size = new System.Drawing.Size(87, 21);
             this.checkBox_function1_9.TabIndex = 141;
@@ -41,7 +41,7 @@ namespace BMS_TOOL
             // checkBox_function1_8
             // 
             this.checkBox_function1_8.AutoSize = true;
-            this.checkBox_function1_8.Location = new System.Drawing.Point(6 * 1, 191);
+            this.checkBox_function1_8.Location = new System.Drawing.Point(6, 191);
             this.checkBox_function1_8.Name = "checkBox_function1_8";
             this.checkBox_function1_8.Size = new System.Drawing.Size(75, 21);
             this.checkBox_function1_8.TabIndex = 140;
@@ -51,7 +51,7 @@ namespace BMS_TOOL
             // checkBox_function1_7
             // 
             this.checkBox_function1_7.AutoSize = true;
-            this.checkBox_function1_7.Location = new System.Drawing.Point(6 * 1, 167);
+            this.checkBox_function1_7.Location = new System.Drawing.Point(6, 167);
             this.checkBox_function1_7.Name = "checkBox_function1_7";
             this.checkBox_function1_7.Size = new System.Drawing.Size(75, 21);
             this.checkBox_function1_7.TabIndex = 139;
@@ -61,7 +61,7 @@ namespace BMS_TOOL
             // checkBox_function1_6
             // 
             this.checkBox_function1_6.AutoSize = true;
-            this.checkBox_function1_6.Location = new System.Drawing.Point(6 * 1, 143);
+            this.checkBox_function1_6.Location = new System.Drawing.Point(6, 143);
             this.checkBox_function1_6.Name = "checkBox_function1_6";
             this.checkBox_function1_6.Size = new System.Drawing.Size(75, 21);
             this.checkBox_function1_6.TabIndex = 138;
@@ -71,7 +71,7 @@ namespace BMS_TOOL
             // checkBox_function1_5
             // 
             this.checkBox_function1_5.AutoSize = true;
-            this.checkBox_function1_5.Location = new System.Drawing.Point(6 * 1, 119);
+            this.checkBox_function1_5.Location = new System.Drawing.Point(6, 119);
             this.checkBox_function1_5.Name = "checkBox_function1_5";
             this.checkBox_function1_5.Size = new System.Drawing.Size(50, 21);
             this.checkBox_function1_5.TabIndex = 137;
@@ -81,7 +81,7 @@ namespace BMS_TOOL
             // checkBox_function1_4
             // 
             this.checkBox_function1_4.AutoSize = true;
-            this.checkBox_function1_4.Location = new System.Drawing.Point(6 * 1, 95);
+            this.checkBox_function1_4.Location = new System.Drawing.Point(6, 95);
             this.checkBox_function1_4.Name = "checkBox_function1_4";
             this.checkBox_function1_4.Size = new System.Drawing.Size(75, 21);
             this.checkBox_function1_4.TabIndex = 136;
@@ -91,7 +91,7 @@ namespace BMS_TOOL
             // checkBox_function1_3
             // 
             this.checkBox_function1_3.AutoSize = true;
-            this.checkBox_function1_3.Location = new System.Drawing.Point(6 * 1, 71);
+            this.checkBox_function1_3.Location = new System.Drawing.Point(6, 71);
             this.checkBox_function1_3.Name = "checkBox_function1_3";
             this.checkBox_function1_3.Size = new System.Drawing.Size(63, 21);
             this.checkBox_function1_3.TabIndex = 135;
@@ -101,7 +101,7 @@ namespace BMS_TOOL
             // checkBox_function1_2
             // 
             this.checkBox_function1_2.AutoSize = true;
-            this.checkBox_function1_2.Location = new System.Drawing.Point(6 * 1, 47);
+            this.checkBox_function1_2.Location = new System.Drawing.Point(6, 47);
             this.checkBox_function1_2.Name = "checkBox_function1_2";
             this.checkBox_function1_2.Size = new System.Drawing.Size(63, 21);
             this.checkBox_function1_2.TabIndex = 134;
@@ -111,7 +111,7 @@ namespace BMS_TOOL
             // checkBox_function1_1
             // 
             this.checkBox_function1_1.AutoSize = true;
-            this.checkBox_function1_1.Location = new System.Drawing.Point(6 * 1, 23);
+            this.checkBox_function1_1.Location = new System.Drawing.Point(6, 23);
             this.checkBox_function1_1.Name = "checkBox_function1_1";
             this.checkBox_function1_1.Size = new System.Drawing.Size(50, 21);
             this.checkBox_function1_1.TabIndex = 133;
@@ -121,22 +121,22 @@ namespace BMS_TOOL
             // checkBox_function1_0
             // 
             this.checkBox_function1_0.AutoSize = true;
-            this.checkBox_function1_0.Location = new System.Drawing.Point(6 * 1, 359);
+            this.checkBox_function1_0.Location = new System.Drawing.Point(6, 359);
             this.checkBox_function1_0.Name = "checkBox_function1_0";
             this.checkBox_function1_0.Size = new System.Drawing.Size(75, 21);
             this.checkBox_function1_0.TabIndex = 132;
             this.checkBox_function1_0.Text = "限流模块";
             this.checkBox_function1_0.UseVisualStyleBackColor = true;
-            button_p110s.Location = new System.Drawing.Point(3 * 37, 453);
+            button_p110s.Location = new System.Drawing.Point(111, 453);
             button_p110s.Name = "button_p110s";
-            button_p110s.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            button_p110s.Size = new System.Drawing.Size(42, 23);
             button_p110s.TabIndex = 110;
             button_p110s.Text = "设置";
             button_p110s.UseVisualStyleBackColor = true;
             button_p110s.Visible = false;
-            button_p110g.Location = new System.Drawing.Point(1 * 35, 453);
+            button_p110g.Location = new System.Drawing.Point(35, 453);
             button_p110g.Name = "button_p110g";
-            button_p110g.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            button_p110g.Size = new System.Drawing.Size(42, 23);
             button_p110g.TabIndex = 110;
             button_p110g.Text = "读取";
             button_p110g.UseVisualStyleBackColor = true;
@@ -152,9 +152,9 @@ namespace BMS_TOOL
             this.tabPage4.Controls.Add(this.groupBox22);
             this.tabPage4.Controls.Add(this.groupBox12);
             this.tabPage4.Controls.Add(this.groupBox3);
-            this.tabPage4.Location = new System.Drawing.Point(1 * 4, 26);
+            this.tabPage4.Location = new System.Drawing.Point(4, 26);
             this.tabPage4.Name = "tabPage4";
-            this.tabPage4.Size = new System.Drawing.Size(1066, 9 * 60 + 2 * 1);
+            this.tabPage4.Size = new System.Drawing.Size(1066, 542);
             this.tabPage4.TabIndex = 3;
             this.tabPage4.Text = "参数设置四";
             // 
@@ -192,7 +192,7 @@ namespace BMS_TOOL
             groupBox_NorlaRo.Controls.Add(button_p158g);
             groupBox_NorlaRo.Location = new System.Drawing.Point(398, 182);
             groupBox_NorlaRo.Name = "groupBox_NorlaRo";
-            groupBox_NorlaRo.Size = new System.Drawing.Size(348, 5 * 43);
+            groupBox_NorlaRo.Size = new System.Drawing.Size(348, 215);
             groupBox_NorlaRo.TabIndex = 230;
             groupBox_NorlaRo.TabStop = false;
             groupBox_NorlaRo.Visible = false;
@@ -209,9 +209,9 @@ namespace BMS_TOOL
             // button_p172s
             // 
             this.button_p172s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p172s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 172);
+            this.button_p172s.Location = new System.Drawing.Point(294, 172);
             this.button_p172s.Name = "button_p172s";
-            this.button_p172s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p172s.Size = new System.Drawing.Size(42, 23);
             this.button_p172s.TabIndex = 234;
             this.button_p172s.Text = "设置";
             this.button_p172s.UseVisualStyleBackColor = true;
@@ -220,9 +220,9 @@ namespace BMS_TOOL
             // button_p172g
             // 
             this.button_p172g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p172g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 172);
+            this.button_p172g.Location = new System.Drawing.Point(244, 172);
             this.button_p172g.Name = "button_p172g";
-            this.button_p172g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p172g.Size = new System.Drawing.Size(42, 23);
             this.button_p172g.TabIndex = 233;
             this.button_p172g.Text = "读取";
             this.button_p172g.UseVisualStyleBackColor = true;
@@ -234,7 +234,7 @@ namespace BMS_TOOL
             this.textBox_p172.Location = new System.Drawing.Point(193, 172);
             this.textBox_p172.MaxLength = 7;
             this.textBox_p172.Name = "textBox_p172";
-            this.textBox_p172.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p172.Size = new System.Drawing.Size(45, 23);
             this.textBox_p172.TabIndex = 232;
             this.textBox_p172.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -242,7 +242,7 @@ namespace BMS_TOOL
             // 
             this.label_p172.AutoSize = true;
             this.label_p172.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p172.Location = new System.Drawing.Point(1 * 12, 175);
+            this.label_p172.Location = new System.Drawing.Point(12, 175);
             this.label_p172.Name = "label_p172";
             this.label_p172.Size = new System.Drawing.Size(92, 17);
             this.label_p172.TabIndex = 231;
@@ -260,9 +260,9 @@ namespace BMS_TOOL
             // button_p171s
             // 
             this.button_p171s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p171s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 143);
+            this.button_p171s.Location = new System.Drawing.Point(294, 143);
             this.button_p171s.Name = "button_p171s";
-            this.button_p171s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p171s.Size = new System.Drawing.Size(42, 23);
             this.button_p171s.TabIndex = 229;
             this.button_p171s.Text = "设置";
             this.button_p171s.UseVisualStyleBackColor = true;
@@ -271,9 +271,9 @@ namespace BMS_TOOL
             // button_p171g
             // 
             this.button_p171g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p171g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 143);
+            this.button_p171g.Location = new System.Drawing.Point(244, 143);
             this.button_p171g.Name = "button_p171g";
-            this.button_p171g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p171g.Size = new System.Drawing.Size(42, 23);
             this.button_p171g.TabIndex = 228;
             this.button_p171g.Text = "读取";
             this.button_p171g.UseVisualStyleBackColor = true;
@@ -285,7 +285,7 @@ namespace BMS_TOOL
             this.textBox_p171.Location = new System.Drawing.Point(193, 143);
             this.textBox_p171.MaxLength = 7;
             this.textBox_p171.Name = "textBox_p171";
-            this.textBox_p171.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p171.Size = new System.Drawing.Size(45, 23);
             this.textBox_p171.TabIndex = 227;
             this.textBox_p171.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -293,7 +293,7 @@ namespace BMS_TOOL
             // 
             this.label_p171.AutoSize = true;
             this.label_p171.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p171.Location = new System.Drawing.Point(1 * 12, 146);
+            this.label_p171.Location = new System.Drawing.Point(12, 146);
             this.label_p171.Name = "label_p171";
             this.label_p171.Size = new System.Drawing.Size(92, 17);
             this.label_p171.TabIndex = 226;
@@ -303,9 +303,9 @@ namespace BMS_TOOL
             // 
             this.label_p124.AutoSize = true;
             this.label_p124.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p124.Location = new System.Drawing.Point(1 * 12, 1 * 28);
+            this.label_p124.Location = new System.Drawing.Point(12, 28);
             this.label_p124.Name = "label_p124";
-            this.label_p124.Size = new System.Drawing.Size(4 * 15 + 8, 17);
+            this.label_p124.Size = new System.Drawing.Size(68, 17);
             this.label_p124.TabIndex = 206;
             this.label_p124.Text = "有效电流值";
             // 
@@ -321,10 +321,10 @@ namespace BMS_TOOL
             // textBox_p124
             // 
             this.textBox_p124.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.textBox_p124.Location = new System.Drawing.Point(193, 1 * 25);
+            this.textBox_p124.Location = new System.Drawing.Point(193, 25);
             this.textBox_p124.MaxLength = 7;
             this.textBox_p124.Name = "textBox_p124";
-            this.textBox_p124.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p124.Size = new System.Drawing.Size(45, 23);
             this.textBox_p124.TabIndex = 212;
             this.textBox_p124.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -340,9 +340,9 @@ namespace BMS_TOOL
             // button_p124g
             // 
             this.button_p124g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p124g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 1 * 25);
+            this.button_p124g.Location = new System.Drawing.Point(244, 25);
             this.button_p124g.Name = "button_p124g";
-            this.button_p124g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p124g.Size = new System.Drawing.Size(42, 23);
             this.button_p124g.TabIndex = 210;
             this.button_p124g.Text = "读取";
             this.button_p124g.UseVisualStyleBackColor = true;
@@ -360,9 +360,9 @@ namespace BMS_TOOL
             // button_p124s
             // 
             this.button_p124s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p124s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 1 * 25);
+            this.button_p124s.Location = new System.Drawing.Point(294, 25);
             this.button_p124s.Name = "button_p124s";
-            this.button_p124s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p124s.Size = new System.Drawing.Size(42, 23);
             this.button_p124s.TabIndex = 211;
             this.button_p124s.Text = "设置";
             this.button_p124s.UseVisualStyleBackColor = true;
@@ -381,18 +381,18 @@ namespace BMS_TOOL
             // 
             this.label_p157.AutoSize = true;
             this.label_p157.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p157.Location = new System.Drawing.Point(1 * 12, 1 * 57);
+            this.label_p157.Location = new System.Drawing.Point(12, 57);
             this.label_p157.Name = "label_p157";
-            this.label_p157.Size = new System.Drawing.Size(4 * 12 + 8, 17);
+            this.label_p157.Size = new System.Drawing.Size(56, 17);
             this.label_p157.TabIndex = 207;
             this.label_p157.Text = "满充电压";
             // 
             // button_p170s
             // 
             this.button_p170s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p170s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 114);
+            this.button_p170s.Location = new System.Drawing.Point(294, 114);
             this.button_p170s.Name = "button_p170s";
-            this.button_p170s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p170s.Size = new System.Drawing.Size(42, 23);
             this.button_p170s.TabIndex = 221;
             this.button_p170s.Text = "设置";
             this.button_p170s.UseVisualStyleBackColor = true;
@@ -401,19 +401,19 @@ namespace BMS_TOOL
             // textBox_p157
             // 
             this.textBox_p157.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.textBox_p157.Location = new System.Drawing.Point(193, 3 * 18);
+            this.textBox_p157.Location = new System.Drawing.Point(193, 54);
             this.textBox_p157.MaxLength = 7;
             this.textBox_p157.Name = "textBox_p157";
-            this.textBox_p157.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p157.Size = new System.Drawing.Size(45, 23);
             this.textBox_p157.TabIndex = 213;
             this.textBox_p157.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_p170g
             // 
             this.button_p170g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p170g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 114);
+            this.button_p170g.Location = new System.Drawing.Point(244, 114);
             this.button_p170g.Name = "button_p170g";
-            this.button_p170g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p170g.Size = new System.Drawing.Size(42, 23);
             this.button_p170g.TabIndex = 220;
             this.button_p170g.Text = "读取";
             this.button_p170g.UseVisualStyleBackColor = true;
@@ -422,9 +422,9 @@ namespace BMS_TOOL
             // button_p157g
             // 
             this.button_p157g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p157g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 3 * 18);
+            this.button_p157g.Location = new System.Drawing.Point(244, 54);
             this.button_p157g.Name = "button_p157g";
-            this.button_p157g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p157g.Size = new System.Drawing.Size(42, 23);
             this.button_p157g.TabIndex = 214;
             this.button_p157g.Text = "读取";
             this.button_p157g.UseVisualStyleBackColor = true;
@@ -436,16 +436,16 @@ namespace BMS_TOOL
             this.textBox_p170.Location = new System.Drawing.Point(193, 114);
             this.textBox_p170.MaxLength = 7;
             this.textBox_p170.Name = "textBox_p170";
-            this.textBox_p170.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p170.Size = new System.Drawing.Size(45, 23);
             this.textBox_p170.TabIndex = 219;
             this.textBox_p170.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_p157s
             // 
             this.button_p157s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p157s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 3 * 18);
+            this.button_p157s.Location = new System.Drawing.Point(294, 54);
             this.button_p157s.Name = "button_p157s";
-            this.button_p157s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p157s.Size = new System.Drawing.Size(42, 23);
             this.button_p157s.TabIndex = 215;
             this.button_p157s.Text = "设置";
             this.button_p157s.UseVisualStyleBackColor = true;
@@ -455,9 +455,9 @@ namespace BMS_TOOL
             // 
             this.label_p170.AutoSize = true;
             this.label_p170.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p170.Location = new System.Drawing.Point(1 * 12, 117);
+            this.label_p170.Location = new System.Drawing.Point(12, 117);
             this.label_p170.Name = "label_p170";
-            this.label_p170.Size = new System.Drawing.Size(4 * 20 + 0, 17);
+            this.label_p170.Size = new System.Drawing.Size(80, 17);
             this.label_p170.TabIndex = 209;
             this.label_p170.Text = "温差大保护值";
             // 
@@ -465,18 +465,18 @@ namespace BMS_TOOL
             // 
             this.label_p158.AutoSize = true;
             this.label_p158.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p158.Location = new System.Drawing.Point(1 * 12, 1 * 86);
+            this.label_p158.Location = new System.Drawing.Point(12, 86);
             this.label_p158.Name = "label_p158";
-            this.label_p158.Size = new System.Drawing.Size(4 * 12 + 8, 17);
+            this.label_p158.Size = new System.Drawing.Size(56, 17);
             this.label_p158.TabIndex = 208;
             this.label_p158.Text = "满充电流";
             // 
             // button_p158s
             // 
             this.button_p158s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p158s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 83);
+            this.button_p158s.Location = new System.Drawing.Point(294, 83);
             this.button_p158s.Name = "button_p158s";
-            this.button_p158s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p158s.Size = new System.Drawing.Size(42, 23);
             this.button_p158s.TabIndex = 217;
             this.button_p158s.Text = "设置";
             this.button_p158s.UseVisualStyleBackColor = true;
@@ -488,16 +488,16 @@ namespace BMS_TOOL
             this.textBox_p158.Location = new System.Drawing.Point(193, 83);
             this.textBox_p158.MaxLength = 7;
             this.textBox_p158.Name = "textBox_p158";
-            this.textBox_p158.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p158.Size = new System.Drawing.Size(45, 23);
             this.textBox_p158.TabIndex = 218;
             this.textBox_p158.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_p158g
             // 
             this.button_p158g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p158g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 83);
+            this.button_p158g.Location = new System.Drawing.Point(244, 83);
             this.button_p158g.Name = "button_p158g";
-            this.button_p158g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p158g.Size = new System.Drawing.Size(42, 23);
             this.button_p158g.TabIndex = 216;
             this.button_p158g.Text = "读取";
             this.button_p158g.UseVisualStyleBackColor = true;
@@ -525,9 +525,9 @@ namespace BMS_TOOL
             this.groupBox60.Controls.Add(this.button_p274s);
             this.groupBox60.Controls.Add(this.textBox_p274);
             this.groupBox60.Controls.Add(this.button_p274g);
-            this.groupBox60.Location = new System.Drawing.Point(1 * 16, 20 * 19 + 1 * 1);
+            this.groupBox60.Location = new System.Drawing.Point(16, 381);
             this.groupBox60.Name = "groupBox60";
-            this.groupBox60.Size = new System.Drawing.Size(348, 3 * 50 + 8 * 1);
+            this.groupBox60.Size = new System.Drawing.Size(348, 158);
             this.groupBox60.TabIndex = 229;
             this.groupBox60.TabStop = false;
             this.groupBox60.Text = "满充保护";
@@ -537,9 +537,9 @@ namespace BMS_TOOL
             // 
             this.label_p272.AutoSize = true;
             this.label_p272.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p272.Location = new System.Drawing.Point(1 * 12, 1 * 28);
+            this.label_p272.Location = new System.Drawing.Point(12, 28);
             this.label_p272.Name = "label_p272";
-            this.label_p272.Size = new System.Drawing.Size(4 * 20 + 0, 17);
+            this.label_p272.Size = new System.Drawing.Size(80, 17);
             this.label_p272.TabIndex = 206;
             this.label_p272.Text = "单体满充保护";
             // 
@@ -555,10 +555,10 @@ namespace BMS_TOOL
             // textBox_p272
             // 
             this.textBox_p272.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.textBox_p272.Location = new System.Drawing.Point(193, 1 * 25);
+            this.textBox_p272.Location = new System.Drawing.Point(193, 25);
             this.textBox_p272.MaxLength = 7;
             this.textBox_p272.Name = "textBox_p272";
-            this.textBox_p272.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p272.Size = new System.Drawing.Size(45, 23);
             this.textBox_p272.TabIndex = 212;
             // 
             // label316
@@ -573,9 +573,9 @@ namespace BMS_TOOL
             // button_p272g
             // 
             this.button_p272g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p272g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 1 * 25);
+            this.button_p272g.Location = new System.Drawing.Point(244, 25);
             this.button_p272g.Name = "button_p272g";
-            this.button_p272g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p272g.Size = new System.Drawing.Size(42, 23);
             this.button_p272g.TabIndex = 210;
             this.button_p272g.Text = "读取";
             this.button_p272g.UseVisualStyleBackColor = true;
@@ -593,9 +593,9 @@ namespace BMS_TOOL
             // button_p272s
             // 
             this.button_p272s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p272s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 1 * 25);
+            this.button_p272s.Location = new System.Drawing.Point(294, 25);
             this.button_p272s.Name = "button_p272s";
-            this.button_p272s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p272s.Size = new System.Drawing.Size(42, 23);
             this.button_p272s.TabIndex = 211;
             this.button_p272s.Text = "设置";
             this.button_p272s.UseVisualStyleBackColor = true;
@@ -614,18 +614,18 @@ namespace BMS_TOOL
             // 
             this.label_p273.AutoSize = true;
             this.label_p273.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p273.Location = new System.Drawing.Point(1 * 12, 1 * 57);
+            this.label_p273.Location = new System.Drawing.Point(12, 57);
             this.label_p273.Name = "label_p273";
-            this.label_p273.Size = new System.Drawing.Size(4 * 26 + 0, 17);
+            this.label_p273.Size = new System.Drawing.Size(104, 17);
             this.label_p273.TabIndex = 207;
             this.label_p273.Text = "单体满充保护恢复";
             // 
             // button_p275s
             // 
             this.button_p275s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p275s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 114);
+            this.button_p275s.Location = new System.Drawing.Point(294, 114);
             this.button_p275s.Name = "button_p275s";
-            this.button_p275s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p275s.Size = new System.Drawing.Size(42, 23);
             this.button_p275s.TabIndex = 221;
             this.button_p275s.Text = "设置";
             this.button_p275s.UseVisualStyleBackColor = true;
@@ -634,18 +634,18 @@ namespace BMS_TOOL
             // textBox_p273
             // 
             this.textBox_p273.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.textBox_p273.Location = new System.Drawing.Point(193, 3 * 18);
+            this.textBox_p273.Location = new System.Drawing.Point(193, 54);
             this.textBox_p273.MaxLength = 7;
             this.textBox_p273.Name = "textBox_p273";
-            this.textBox_p273.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p273.Size = new System.Drawing.Size(45, 23);
             this.textBox_p273.TabIndex = 213;
             // 
             // button_p275g
             // 
             this.button_p275g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p275g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 114);
+            this.button_p275g.Location = new System.Drawing.Point(244, 114);
             this.button_p275g.Name = "button_p275g";
-            this.button_p275g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p275g.Size = new System.Drawing.Size(42, 23);
             this.button_p275g.TabIndex = 220;
             this.button_p275g.Text = "读取";
             this.button_p275g.UseVisualStyleBackColor = true;
@@ -654,9 +654,9 @@ namespace BMS_TOOL
             // button_p273g
             // 
             this.button_p273g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p273g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 3 * 18);
+            this.button_p273g.Location = new System.Drawing.Point(244, 54);
             this.button_p273g.Name = "button_p273g";
-            this.button_p273g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p273g.Size = new System.Drawing.Size(42, 23);
             this.button_p273g.TabIndex = 214;
             this.button_p273g.Text = "读取";
             this.button_p273g.UseVisualStyleBackColor = true;
@@ -668,15 +668,15 @@ namespace BMS_TOOL
             this.textBox_p275.Location = new System.Drawing.Point(193, 114);
             this.textBox_p275.MaxLength = 7;
             this.textBox_p275.Name = "textBox_p275";
-            this.textBox_p275.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p275.Size = new System.Drawing.Size(45, 23);
             this.textBox_p275.TabIndex = 219;
             // 
             // button_p273s
             // 
             this.button_p273s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p273s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 3 * 18);
+            this.button_p273s.Location = new System.Drawing.Point(294, 54);
             this.button_p273s.Name = "button_p273s";
-            this.button_p273s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p273s.Size = new System.Drawing.Size(42, 23);
             this.button_p273s.TabIndex = 215;
             this.button_p273s.Text = "设置";
             this.button_p273s.UseVisualStyleBackColor = true;
@@ -686,9 +686,9 @@ namespace BMS_TOOL
             // 
             this.label_p275.AutoSize = true;
             this.label_p275.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p275.Location = new System.Drawing.Point(1 * 12, 117);
+            this.label_p275.Location = new System.Drawing.Point(12, 117);
             this.label_p275.Name = "label_p275";
-            this.label_p275.Size = new System.Drawing.Size(4 * 26 + 0, 17);
+            this.label_p275.Size = new System.Drawing.Size(104, 17);
             this.label_p275.TabIndex = 209;
             this.label_p275.Text = "总体满充保护恢复";
             // 
@@ -696,18 +696,18 @@ namespace BMS_TOOL
             // 
             this.label_p274.AutoSize = true;
             this.label_p274.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p274.Location = new System.Drawing.Point(1 * 12, 1 * 86);
+            this.label_p274.Location = new System.Drawing.Point(12, 86);
             this.label_p274.Name = "label_p274";
-            this.label_p274.Size = new System.Drawing.Size(4 * 20 + 0, 17);
+            this.label_p274.Size = new System.Drawing.Size(80, 17);
             this.label_p274.TabIndex = 208;
             this.label_p274.Text = "总体满充保护";
             // 
             // button_p274s
             // 
             this.button_p274s.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p274s.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 83);
+            this.button_p274s.Location = new System.Drawing.Point(294, 83);
             this.button_p274s.Name = "button_p274s";
-            this.button_p274s.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p274s.Size = new System.Drawing.Size(42, 23);
             this.button_p274s.TabIndex = 217;
             this.button_p274s.Text = "设置";
             this.button_p274s.UseVisualStyleBackColor = true;
@@ -719,15 +719,15 @@ namespace BMS_TOOL
             this.textBox_p274.Location = new System.Drawing.Point(193, 83);
             this.textBox_p274.MaxLength = 7;
             this.textBox_p274.Name = "textBox_p274";
-            this.textBox_p274.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p274.Size = new System.Drawing.Size(45, 23);
             this.textBox_p274.TabIndex = 218;
             // 
             // button_p274g
             // 
             this.button_p274g.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_p274g.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 83);
+            this.button_p274g.Location = new System.Drawing.Point(244, 83);
             this.button_p274g.Name = "button_p274g";
-            this.button_p274g.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_p274g.Size = new System.Drawing.Size(42, 23);
             this.button_p274g.TabIndex = 216;
             this.button_p274g.Text = "读取";
             this.button_p274g.UseVisualStyleBackColor = true;
@@ -755,9 +755,9 @@ namespace BMS_TOOL
             this.groupBox4.Controls.Add(this.button_set_chg_ocp2);
             this.groupBox4.Controls.Add(this.textBox_chg_ocp2);
             this.groupBox4.Controls.Add(this.button_get_chg_ocp2);
-            this.groupBox4.Location = new System.Drawing.Point(398, 10 + 5);
+            this.groupBox4.Location = new System.Drawing.Point(398, 15);
             this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(348, 5 * 30 + 4);
+            this.groupBox4.Size = new System.Drawing.Size(348, 154);
             this.groupBox4.TabIndex = 226;
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "二级过流";
@@ -766,9 +766,9 @@ namespace BMS_TOOL
             // 
             this.label_p105.AutoSize = true;
             this.label_p105.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p105.Location = new System.Drawing.Point(1 * 12, 1 * 28);
+            this.label_p105.Location = new System.Drawing.Point(12, 28);
             this.label_p105.Name = "label_p105";
-            this.label_p105.Size = new System.Drawing.Size(4 * 24 + 3, 17);
+            this.label_p105.Size = new System.Drawing.Size(99, 17);
             this.label_p105.TabIndex = 206;
             this.label_p105.Text = "放电2级过流保护";
             // 
@@ -784,10 +784,10 @@ namespace BMS_TOOL
             // textBox_dsg_ocp2
             // 
             this.textBox_dsg_ocp2.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.textBox_dsg_ocp2.Location = new System.Drawing.Point(193, 1 * 25);
+            this.textBox_dsg_ocp2.Location = new System.Drawing.Point(193, 25);
             this.textBox_dsg_ocp2.MaxLength = 7;
             this.textBox_dsg_ocp2.Name = "textBox_dsg_ocp2";
-            this.textBox_dsg_ocp2.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_dsg_ocp2.Size = new System.Drawing.Size(45, 23);
             this.textBox_dsg_ocp2.TabIndex = 212;
             this.textBox_dsg_ocp2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -803,9 +803,9 @@ namespace BMS_TOOL
             // button_get_dsg_ocp2
             // 
             this.button_get_dsg_ocp2.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_get_dsg_ocp2.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 1 * 25);
+            this.button_get_dsg_ocp2.Location = new System.Drawing.Point(244, 25);
             this.button_get_dsg_ocp2.Name = "button_get_dsg_ocp2";
-            this.button_get_dsg_ocp2.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_get_dsg_ocp2.Size = new System.Drawing.Size(42, 23);
             this.button_get_dsg_ocp2.TabIndex = 210;
             this.button_get_dsg_ocp2.Text = "读取";
             this.button_get_dsg_ocp2.UseVisualStyleBackColor = true;
@@ -823,9 +823,9 @@ namespace BMS_TOOL
             // button_set_dsg_ocp2
             // 
             this.button_set_dsg_ocp2.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_set_dsg_ocp2.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 1 * 25);
+            this.button_set_dsg_ocp2.Location = new System.Drawing.Point(294, 25);
             this.button_set_dsg_ocp2.Name = "button_set_dsg_ocp2";
-            this.button_set_dsg_ocp2.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_set_dsg_ocp2.Size = new System.Drawing.Size(42, 23);
             this.button_set_dsg_ocp2.TabIndex = 211;
             this.button_set_dsg_ocp2.Text = "设置";
             this.button_set_dsg_ocp2.UseVisualStyleBackColor = true;
@@ -844,18 +844,18 @@ namespace BMS_TOOL
             // 
             this.label_p106.AutoSize = true;
             this.label_p106.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p106.Location = new System.Drawing.Point(1 * 12, 1 * 55);
+            this.label_p106.Location = new System.Drawing.Point(12, 55);
             this.label_p106.Name = "label_p106";
-            this.label_p106.Size = new System.Drawing.Size(4 * 24 + 3, 17);
+            this.label_p106.Size = new System.Drawing.Size(99, 17);
             this.label_p106.TabIndex = 207;
             this.label_p106.Text = "放电2级过流延时";
             // 
             // button_set_chg_ocp2_delay
             // 
             this.button_set_chg_ocp2_delay.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_set_chg_ocp2_delay.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 106);
+            this.button_set_chg_ocp2_delay.Location = new System.Drawing.Point(294, 106);
             this.button_set_chg_ocp2_delay.Name = "button_set_chg_ocp2_delay";
-            this.button_set_chg_ocp2_delay.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_set_chg_ocp2_delay.Size = new System.Drawing.Size(42, 23);
             this.button_set_chg_ocp2_delay.TabIndex = 221;
             this.button_set_chg_ocp2_delay.Text = "设置";
             this.button_set_chg_ocp2_delay.UseVisualStyleBackColor = true;
@@ -867,16 +867,16 @@ namespace BMS_TOOL
             this.textBox_dsg_ocp2_delay.Location = new System.Drawing.Point(193, 52);
             this.textBox_dsg_ocp2_delay.MaxLength = 7;
             this.textBox_dsg_ocp2_delay.Name = "textBox_dsg_ocp2_delay";
-            this.textBox_dsg_ocp2_delay.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_dsg_ocp2_delay.Size = new System.Drawing.Size(45, 23);
             this.textBox_dsg_ocp2_delay.TabIndex = 213;
             this.textBox_dsg_ocp2_delay.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_get_chg_ocp2_delay
             // 
             this.button_get_chg_ocp2_delay.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_get_chg_ocp2_delay.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 106);
+            this.button_get_chg_ocp2_delay.Location = new System.Drawing.Point(244, 106);
             this.button_get_chg_ocp2_delay.Name = "button_get_chg_ocp2_delay";
-            this.button_get_chg_ocp2_delay.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_get_chg_ocp2_delay.Size = new System.Drawing.Size(42, 23);
             this.button_get_chg_ocp2_delay.TabIndex = 220;
             this.button_get_chg_ocp2_delay.Text = "读取";
             this.button_get_chg_ocp2_delay.UseVisualStyleBackColor = true;
@@ -885,9 +885,9 @@ namespace BMS_TOOL
             // button_get_dsg_ocp2_delay
             // 
             this.button_get_dsg_ocp2_delay.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_get_dsg_ocp2_delay.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 52);
+            this.button_get_dsg_ocp2_delay.Location = new System.Drawing.Point(244, 52);
             this.button_get_dsg_ocp2_delay.Name = "button_get_dsg_ocp2_delay";
-            this.button_get_dsg_ocp2_delay.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_get_dsg_ocp2_delay.Size = new System.Drawing.Size(42, 23);
             this.button_get_dsg_ocp2_delay.TabIndex = 214;
             this.button_get_dsg_ocp2_delay.Text = "读取";
             this.button_get_dsg_ocp2_delay.UseVisualStyleBackColor = true;
@@ -899,16 +899,16 @@ namespace BMS_TOOL
             this.textBox_chg_ocp2_delay.Location = new System.Drawing.Point(193, 106);
             this.textBox_chg_ocp2_delay.MaxLength = 7;
             this.textBox_chg_ocp2_delay.Name = "textBox_chg_ocp2_delay";
-            this.textBox_chg_ocp2_delay.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_chg_ocp2_delay.Size = new System.Drawing.Size(45, 23);
             this.textBox_chg_ocp2_delay.TabIndex = 219;
             this.textBox_chg_ocp2_delay.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_set_dsg_ocp2_delay
             // 
             this.button_set_dsg_ocp2_delay.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_set_dsg_ocp2_delay.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 52);
+            this.button_set_dsg_ocp2_delay.Location = new System.Drawing.Point(294, 52);
             this.button_set_dsg_ocp2_delay.Name = "button_set_dsg_ocp2_delay";
-            this.button_set_dsg_ocp2_delay.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_set_dsg_ocp2_delay.Size = new System.Drawing.Size(42, 23);
             this.button_set_dsg_ocp2_delay.TabIndex = 215;
             this.button_set_dsg_ocp2_delay.Text = "设置";
             this.button_set_dsg_ocp2_delay.UseVisualStyleBackColor = true;
@@ -918,9 +918,9 @@ namespace BMS_TOOL
             // 
             this.label_p108.AutoSize = true;
             this.label_p108.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p108.Location = new System.Drawing.Point(1 * 12, 1 * 109);
+            this.label_p108.Location = new System.Drawing.Point(12, 109);
             this.label_p108.Name = "label_p108";
-            this.label_p108.Size = new System.Drawing.Size(4 * 24 + 3, 17);
+            this.label_p108.Size = new System.Drawing.Size(99, 17);
             this.label_p108.TabIndex = 209;
             this.label_p108.Text = "充电2级过流延时";
             // 
@@ -928,18 +928,18 @@ namespace BMS_TOOL
             // 
             this.label_p107.AutoSize = true;
             this.label_p107.Cursor = System.Windows.Forms.Cursors.Default;
-            this.label_p107.Location = new System.Drawing.Point(1 * 12, 1 * 82);
+            this.label_p107.Location = new System.Drawing.Point(12, 82);
             this.label_p107.Name = "label_p107";
-            this.label_p107.Size = new System.Drawing.Size(4 * 24 + 3, 17);
+            this.label_p107.Size = new System.Drawing.Size(99, 17);
             this.label_p107.TabIndex = 208;
             this.label_p107.Text = "充电2级过流保护";
             // 
             // button_set_chg_ocp2
             // 
             this.button_set_chg_ocp2.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_set_chg_ocp2.Location = new System.Drawing.Point(5 * 58 + 4 * 1, 79);
+            this.button_set_chg_ocp2.Location = new System.Drawing.Point(294, 79);
             this.button_set_chg_ocp2.Name = "button_set_chg_ocp2";
-            this.button_set_chg_ocp2.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_set_chg_ocp2.Size = new System.Drawing.Size(42, 23);
             this.button_set_chg_ocp2.TabIndex = 217;
             this.button_set_chg_ocp2.Text = "设置";
             this.button_set_chg_ocp2.UseVisualStyleBackColor = true;
@@ -951,16 +951,16 @@ namespace BMS_TOOL
             this.textBox_chg_ocp2.Location = new System.Drawing.Point(193, 79);
             this.textBox_chg_ocp2.MaxLength = 7;
             this.textBox_chg_ocp2.Name = "textBox_chg_ocp2";
-            this.textBox_chg_ocp2.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_chg_ocp2.Size = new System.Drawing.Size(45, 23);
             this.textBox_chg_ocp2.TabIndex = 218;
             this.textBox_chg_ocp2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_get_chg_ocp2
             // 
             this.button_get_chg_ocp2.Cursor = System.Windows.Forms.Cursors.Default;
-            this.button_get_chg_ocp2.Location = new System.Drawing.Point(5 * 48 + 4 * 1, 79);
+            this.button_get_chg_ocp2.Location = new System.Drawing.Point(244, 79);
             this.button_get_chg_ocp2.Name = "button_get_chg_ocp2";
-            this.button_get_chg_ocp2.Size = new System.Drawing.Size(3 * 14, 3 * 6 + 5);
+            this.button_get_chg_ocp2.Size = new System.Drawing.Size(42, 23);
             this.button_get_chg_ocp2.TabIndex = 216;
             this.button_get_chg_ocp2.Text = "读取";
             this.button_get_chg_ocp2.UseVisualStyleBackColor = true;
@@ -973,9 +973,9 @@ namespace BMS_TOOL
             this.groupBox22.Controls.Add(this.textBox_p123);
             this.groupBox22.Controls.Add(this.label348);
             this.groupBox22.Controls.Add(this.label349);
-            this.groupBox22.Location = new System.Drawing.Point(1 * 16, 151);
+            this.groupBox22.Location = new System.Drawing.Point(16, 151);
             this.groupBox22.Name = "groupBox22";
-            this.groupBox22.Size = new System.Drawing.Size(5 * 67, 5 * 15);
+            this.groupBox22.Size = new System.Drawing.Size(335, 75);
             this.groupBox22.TabIndex = 96;
             this.groupBox22.TabStop = false;
             this.groupBox22.Text = "休眠参数";
@@ -984,7 +984,7 @@ namespace BMS_TOOL
             // 
             this.button_p123s.Location = new System.Drawing.Point(287, 27);
             this.button_p123s.Name = "button_p123s";
-            this.button_p123s.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p123s.Size = new System.Drawing.Size(42, 23);
             this.button_p123s.TabIndex = 83;
             this.button_p123s.Text = "设置";
             this.button_p123s.UseVisualStyleBackColor = true;
@@ -994,7 +994,7 @@ namespace BMS_TOOL
             // 
             this.button_p123g.Location = new System.Drawing.Point(242, 27);
             this.button_p123g.Name = "button_p123g";
-            this.button_p123g.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p123g.Size = new System.Drawing.Size(42, 23);
             this.button_p123g.TabIndex = 82;
             this.button_p123g.Text = "读取";
             this.button_p123g.UseVisualStyleBackColor = true;
@@ -1005,7 +1005,7 @@ namespace BMS_TOOL
             this.textBox_p123.Location = new System.Drawing.Point(191, 29);
             this.textBox_p123.MaxLength = 5;
             this.textBox_p123.Name = "textBox_p123";
-            this.textBox_p123.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p123.Size = new System.Drawing.Size(45, 23);
             this.textBox_p123.TabIndex = 81;
             this.textBox_p123.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1021,9 +1021,9 @@ namespace BMS_TOOL
             // label349
             // 
             this.label349.AutoSize = true;
-            this.label349.Location = new System.Drawing.Point(1 * 18, 1 * 30);
+            this.label349.Location = new System.Drawing.Point(18, 30);
             this.label349.Name = "label349";
-            this.label349.Size = new System.Drawing.Size(4 * 12 + 8, 17);
+            this.label349.Size = new System.Drawing.Size(56, 17);
             this.label349.TabIndex = 77;
             this.label349.Text = "休眠时间";
             // 
@@ -1038,9 +1038,9 @@ namespace BMS_TOOL
             this.groupBox12.Controls.Add(this.textBox_p177);
             this.groupBox12.Controls.Add(this.label345);
             this.groupBox12.Controls.Add(this.label344);
-            this.groupBox12.Location = new System.Drawing.Point(1 * 18, 1 * 15);
+            this.groupBox12.Location = new System.Drawing.Point(18, 15);
             this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(5 * 66 + 3, 5 * 24);
+            this.groupBox12.Size = new System.Drawing.Size(333, 120);
             this.groupBox12.TabIndex = 94;
             this.groupBox12.TabStop = false;
             this.groupBox12.Text = "短路参数";
@@ -1049,7 +1049,7 @@ namespace BMS_TOOL
             // 
             this.button_p178s.Location = new System.Drawing.Point(285, 67);
             this.button_p178s.Name = "button_p178s";
-            this.button_p178s.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p178s.Size = new System.Drawing.Size(42, 23);
             this.button_p178s.TabIndex = 87;
             this.button_p178s.Text = "设置";
             this.button_p178s.UseVisualStyleBackColor = true;
@@ -1059,7 +1059,7 @@ namespace BMS_TOOL
             // 
             this.button_p178g.Location = new System.Drawing.Point(240, 67);
             this.button_p178g.Name = "button_p178g";
-            this.button_p178g.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p178g.Size = new System.Drawing.Size(42, 23);
             this.button_p178g.TabIndex = 86;
             this.button_p178g.Text = "读取";
             this.button_p178g.UseVisualStyleBackColor = true;
@@ -1070,16 +1070,16 @@ namespace BMS_TOOL
             this.textBox_p178.Location = new System.Drawing.Point(186, 69);
             this.textBox_p178.MaxLength = 5;
             this.textBox_p178.Name = "textBox_p178";
-            this.textBox_p178.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p178.Size = new System.Drawing.Size(45, 23);
             this.textBox_p178.TabIndex = 85;
             this.textBox_p178.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // label346
             // 
             this.label346.AutoSize = true;
-            this.label346.Location = new System.Drawing.Point(1 * 18, 1 * 70);
+            this.label346.Location = new System.Drawing.Point(18, 70);
             this.label346.Name = "label346";
-            this.label346.Size = new System.Drawing.Size(4 * 23 + 0, 17);
+            this.label346.Size = new System.Drawing.Size(92, 17);
             this.label346.TabIndex = 84;
             this.label346.Text = "短路自恢复次数";
             // 
@@ -1087,7 +1087,7 @@ namespace BMS_TOOL
             // 
             this.button_p177s.Location = new System.Drawing.Point(285, 27);
             this.button_p177s.Name = "button_p177s";
-            this.button_p177s.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p177s.Size = new System.Drawing.Size(42, 23);
             this.button_p177s.TabIndex = 83;
             this.button_p177s.Text = "设置";
             this.button_p177s.UseVisualStyleBackColor = true;
@@ -1097,7 +1097,7 @@ namespace BMS_TOOL
             // 
             this.button_p177g.Location = new System.Drawing.Point(240, 27);
             this.button_p177g.Name = "button_p177g";
-            this.button_p177g.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p177g.Size = new System.Drawing.Size(42, 23);
             this.button_p177g.TabIndex = 82;
             this.button_p177g.Text = "读取";
             this.button_p177g.UseVisualStyleBackColor = true;
@@ -1108,7 +1108,7 @@ namespace BMS_TOOL
             this.textBox_p177.Location = new System.Drawing.Point(186, 29);
             this.textBox_p177.MaxLength = 5;
             this.textBox_p177.Name = "textBox_p177";
-            this.textBox_p177.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p177.Size = new System.Drawing.Size(45, 23);
             this.textBox_p177.TabIndex = 81;
             this.textBox_p177.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1124,9 +1124,9 @@ namespace BMS_TOOL
             // label344
             // 
             this.label344.AutoSize = true;
-            this.label344.Location = new System.Drawing.Point(1 * 18, 1 * 30);
+            this.label344.Location = new System.Drawing.Point(18, 30);
             this.label344.Name = "label344";
-            this.label344.Size = new System.Drawing.Size(4 * 29 + 0, 17);
+            this.label344.Size = new System.Drawing.Size(116, 17);
             this.label344.TabIndex = 77;
             this.label344.Text = "短路自恢复间隔时间";
             // 
@@ -1142,9 +1142,9 @@ namespace BMS_TOOL
             this.groupBox3.Controls.Add(this.label_p160);
             this.groupBox3.Controls.Add(this.button_p160s);
             this.groupBox3.Controls.Add(this.textBox_p160);
-            this.groupBox3.Location = new System.Drawing.Point(1 * 16, 244);
+            this.groupBox3.Location = new System.Drawing.Point(16, 244);
             this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(5 * 67, 5 * 24);
+            this.groupBox3.Size = new System.Drawing.Size(335, 120);
             this.groupBox3.TabIndex = 93;
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "限流参数";
@@ -1153,7 +1153,7 @@ namespace BMS_TOOL
             // 
             this.button_p179s.Location = new System.Drawing.Point(287, 73);
             this.button_p179s.Name = "button_p179s";
-            this.button_p179s.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p179s.Size = new System.Drawing.Size(42, 23);
             this.button_p179s.TabIndex = 82;
             this.button_p179s.Text = "设置";
             this.button_p179s.UseVisualStyleBackColor = true;
@@ -1163,7 +1163,7 @@ namespace BMS_TOOL
             // 
             this.button_p179g.Location = new System.Drawing.Point(242, 73);
             this.button_p179g.Name = "button_p179g";
-            this.button_p179g.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p179g.Size = new System.Drawing.Size(42, 23);
             this.button_p179g.TabIndex = 81;
             this.button_p179g.Text = "读取";
             this.button_p179g.UseVisualStyleBackColor = true;
@@ -1174,7 +1174,7 @@ namespace BMS_TOOL
             this.textBox_p179.Location = new System.Drawing.Point(191, 73);
             this.textBox_p179.MaxLength = 5;
             this.textBox_p179.Name = "textBox_p179";
-            this.textBox_p179.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p179.Size = new System.Drawing.Size(45, 23);
             this.textBox_p179.TabIndex = 80;
             this.textBox_p179.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
@@ -1190,9 +1190,9 @@ namespace BMS_TOOL
             // label97
             // 
             this.label97.AutoSize = true;
-            this.label97.Location = new System.Drawing.Point(1 * 19, 1 * 78);
+            this.label97.Location = new System.Drawing.Point(19, 78);
             this.label97.Name = "label97";
-            this.label97.Size = new System.Drawing.Size(4 * 25 + 4, 17);
+            this.label97.Size = new System.Drawing.Size(104, 17);
             this.label97.TabIndex = 78;
             this.label97.Text = "充电限流释放间隔";
             // 
@@ -1200,7 +1200,7 @@ namespace BMS_TOOL
             // 
             this.button_p160g.Location = new System.Drawing.Point(242, 37);
             this.button_p160g.Name = "button_p160g";
-            this.button_p160g.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p160g.Size = new System.Drawing.Size(42, 23);
             this.button_p160g.TabIndex = 75;
             this.button_p160g.Text = "读取";
             this.button_p160g.UseVisualStyleBackColor = true;
@@ -1218,9 +1218,9 @@ namespace BMS_TOOL
             // label_p160
             // 
             this.label_p160.AutoSize = true;
-            this.label_p160.Location = new System.Drawing.Point(1 * 19, 1 * 42);
+            this.label_p160.Location = new System.Drawing.Point(19, 42);
             this.label_p160.Name = "label_p160";
-            this.label_p160.Size = new System.Drawing.Size(4 * 12 + 8, 17);
+            this.label_p160.Size = new System.Drawing.Size(56, 17);
             this.label_p160.TabIndex = 76;
             this.label_p160.Text = "充电限流";
             // 
@@ -1228,7 +1228,7 @@ namespace BMS_TOOL
             // 
             this.button_p160s.Location = new System.Drawing.Point(287, 37);
             this.button_p160s.Name = "button_p160s";
-            this.button_p160s.Size = new System.Drawing.Size(4 * 10 + 2, 3 * 6 + 5);
+            this.button_p160s.Size = new System.Drawing.Size(42, 23);
             this.button_p160s.TabIndex = 73;
             this.button_p160s.Text = "设置";
             this.button_p160s.UseVisualStyleBackColor = true;
@@ -1239,45 +1239,45 @@ namespace BMS_TOOL
             this.textBox_p160.Location = new System.Drawing.Point(191, 37);
             this.textBox_p160.MaxLength = 7;
             this.textBox_p160.Name = "textBox_p160";
-            this.textBox_p160.Size = new System.Drawing.Size(5 * 9, 3 * 6 + 5);
+            this.textBox_p160.Size = new System.Drawing.Size(45, 23);
             this.textBox_p160.TabIndex = 74;
             this.textBox_p160.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 
             // 
             // textBox_param_password
             // 
-            this.textBox_param_password.Font = new System.Drawing.Font("微软雅黑", 1 + 11f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox_param_password.Font = new System.Drawing.Font("微软雅黑", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.textBox_param_password.Location = new System.Drawing.Point(954, 600);
             this.textBox_param_password.MaxLength = 8;
             this.textBox_param_password.Multiline = true;
             this.textBox_param_password.Name = "textBox_param_password";
-            this.textBox_param_password.Size = new System.Drawing.Size(10 * 11 + 8, 3 * 8 + 4);
+            this.textBox_param_password.Size = new System.Drawing.Size(118, 28);
             this.textBox_param_password.TabIndex = 103;
             this.textBox_param_password.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // button_params_reset
             // 
-            this.button_params_reset.Location = new System.Drawing.Point(3 * 141, 598);
+            this.button_params_reset.Location = new System.Drawing.Point(423, 598);
             this.button_params_reset.Name = "button_params_reset";
-            this.button_params_reset.Size = new System.Drawing.Size(8 * 14, 3 * 10 +4);
+            this.button_params_reset.Size = new System.Drawing.Size(112, 34);
             this.button_params_reset.TabIndex = 102;
             this.button_params_reset.Text = "恢复出厂设置";
             this.button_params_reset.UseVisualStyleBackColor = true;
             // 
             // button_params_export
             // 
-            this.button_params_export.Location = new System.Drawing.Point(2 * 168, 598);
+            this.button_params_export.Location = new System.Drawing.Point(336, 598);
             this.button_params_export.Name = "button_params_export";
-            this.button_params_export.Size = new System.Drawing.Size(5 * 16, 4 * 8 + 2);
+            this.button_params_export.Size = new System.Drawing.Size(80, 34);
             this.button_params_export.TabIndex = 101;
             this.button_params_export.Text = "导出参数";
             this.button_params_export.UseVisualStyleBackColor = true;
             // 
             // button_params_import
             // 
-            this.button_params_import.Location = new System.Drawing.Point(5 * 50, 598);
+            this.button_params_import.Location = new System.Drawing.Point(250, 598);
             this.button_params_import.Name = "button_params_import";
-            this.button_params_import.Size = new System.Drawing.Size(5 * 16, 4 * 8 + 2);
+            this.button_params_import.Size = new System.Drawing.Size(80, 34);
             this.button_params_import.TabIndex = 100;
             this.button_params_import.Text = "导入参数";
             this.button_params_import.UseVisualStyleBackColor = true;
@@ -1286,7 +1286,7 @@ namespace BMS_TOOL
             // 
             this.button_params_set_batch.Location = new System.Drawing.Point(144, 598);
             this.button_params_set_batch.Name = "button_params_set_batch";
-            this.button_params_set_batch.Size = new System.Drawing.Size(5 * 20, 4 * 8 + 2);
+            this.button_params_set_batch.Size = new System.Drawing.Size(100, 34);
             this.button_params_set_batch.TabIndex = 99;
             this.button_params_set_batch.Text = "批量写入参数";
             this.button_params_set_batch.UseVisualStyleBackColor = true;
@@ -1295,7 +1295,7 @@ namespace BMS_TOOL
             // 
             this.button_params_get_batch.Location = new System.Drawing.Point(32, 598);
             this.button_params_get_batch.Name = "button_params_get_batch";
-            this.button_params_get_batch.Size = new System.Drawing.Size(105, 4 * 8 + 2);
+            this.button_params_get_batch.Size = new System.Drawing.Size(105, 34);
             this.button_params_get_batch.TabIndex = 98;
             this.button_params_get_batch.Text = "批量读取参数";
             this.button_params_get_batch.UseVisualStyleBackColor = true;
@@ -1305,7 +1305,7 @@ namespace BMS_TOOL
             // 
             this.button_InputCheck.Location = new System.Drawing.Point(583, 598);
             this.button_InputCheck.Name = "button_InputCheck";
-            this.button_InputCheck.Size = new System.Drawing.Size(8*14, 4 * 8 + 2);
+            this.button_InputCheck.Size = new System.Drawing.Size(112, 34);
             this.button_InputCheck.TabIndex = 104;
             this.button_InputCheck.Text = "导入对比参数";
             this.button_InputCheck.UseVisualStyleBackColor = true;
@@ -1314,7 +1314,7 @@ namespace BMS_TOOL
             // 
             this.button_Check.Location = new System.Drawing.Point(701, 598);
             this.button_Check.Name = "button_Check";
-            this.button_Check.Size = new System.Drawing.Size(5 * 18 + 2, 4 * 8 + 2);
+            this.button_Check.Size = new System.Drawing.Size(92, 34);
             this.button_Check.TabIndex = 105;
             this.button_Check.Text = "对比";
             this.button_Check.UseVisualStyleBackColor = true;
@@ -1326,7 +1326,7 @@ namespace BMS_TOOL
             this.label_CheckResult.Font = new System.Drawing.Font("微软雅黑", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label_CheckResult.Location = new System.Drawing.Point(799, 600);
             this.label_CheckResult.Name = "label_CheckResult";
-            this.label_CheckResult.Size = new System.Drawing.Size(110, 4 * 7 + 3);
+            this.label_CheckResult.Size = new System.Drawing.Size(110, 31);
             this.label_CheckResult.TabIndex = 106;
             this.label_CheckResult.Text = "对比结果";
             this.label_CheckResult.Visible = false;
@@ -1356,7 +1356,7 @@ namespace BMS_TOOL
             this.groupBox_ForceChg.Controls.Add(this.label_ForceOnChgVol);
             this.groupBox_ForceChg.Location = new System.Drawing.Point(784, 6);
             this.groupBox_ForceChg.Name = "groupBox_ForceChg";
-            this.groupBox_ForceChg.Size = new System.Drawing.Size(5 * 51, 5 * 33 + 1);
+            this.groupBox_ForceChg.Size = new System.Drawing.Size(255, 166);
             this.groupBox_ForceChg.TabIndex = 83;
             this.groupBox_ForceChg.TabStop = false;
             this.groupBox_ForceChg.Text = "强充参数";
