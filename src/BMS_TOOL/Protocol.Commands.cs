@@ -108,12 +108,12 @@ namespace BMS_TOOL
                     // Balance mask is built from four bytes in wire order: bytes 0 and 1 land in
                     // bits 15..8 and 7..0, bytes 2 and 3 in bits 31..24 and 23..16. For example,
                     // bytes 80 00 00 01 give 0x00018000, so cell 1 and cell 17 read as balancing.
-                    uint temp2 = (UInt32)((uint)(ret.Item3[pos++] << 8) + ret.Item3[pos++] + (uint)(ret.Item3[pos++] << 24) + ((uint)ret.Item3[pos++] << 16));
+                    uint bal_status = (uint)(ret.Item3[pos++] << 8) + ret.Item3[pos++] + (uint)(ret.Item3[pos++] << 24) + ((uint)ret.Item3[pos++] << 16);
                     for (int i = 0; i < 16; i++)
                     {
                         // Bit 15 maps to IsBal[0] and bit 0 to IsBal[15], so the first mask byte
                         // covers cells 1..8 most significant bit first.
-                        UInt32 val = (UInt32)(temp2 & (0x8000 >> i));
+                        UInt32 val = (UInt32)(bal_status & (0x8000 >> i));
                         BmsData.Pack[pack_addr].Cell.IsBal[i] = (val == 0) ? false : true;
                     }
 
@@ -121,7 +121,7 @@ namespace BMS_TOOL
                     {
                         // Upper half of the mask fills IsBal[16..31] with the same MSB-first
                         // order, starting at bit 31.
-                        UInt32 val = temp2 & (0x80000000 >> i);
+                        UInt32 val = bal_status & (0x80000000 >> i);
                         BmsData.Pack[pack_addr].Cell.IsBal[16 + i] = (val == 0) ? false : true;
                     }
 
@@ -134,27 +134,27 @@ namespace BMS_TOOL
 
                     // Both extremes start from cell 1 with index 1 (1-based), so if all cells are
                     // equal, or Num is 0, the reported indices stay 1.
-                    Int32 tmp1 = BmsData.Pack[pack_addr].Cell.Vol[0];
-                    Int32 tmp2 = BmsData.Pack[pack_addr].Cell.Vol[0];
+                    Int32 maxVol = BmsData.Pack[pack_addr].Cell.Vol[0];
+                    Int32 minVol = BmsData.Pack[pack_addr].Cell.Vol[0];
                     Int32 maxVolIndex = 1, minVolIndex = 1;
                     for (int i = 0; i < BmsData.Pack[pack_addr].Cell.Num; i++)
                     {
-                        if (tmp1 < BmsData.Pack[pack_addr].Cell.Vol[i])
+                        if (maxVol < BmsData.Pack[pack_addr].Cell.Vol[i])
                         {
-                            tmp1 = BmsData.Pack[pack_addr].Cell.Vol[i];
+                            maxVol = BmsData.Pack[pack_addr].Cell.Vol[i];
                             maxVolIndex = i + 1;
                         }
-                        if (tmp2 > BmsData.Pack[pack_addr].Cell.Vol[i])
+                        if (minVol > BmsData.Pack[pack_addr].Cell.Vol[i])
                         {
-                            tmp2 = BmsData.Pack[pack_addr].Cell.Vol[i];
+                            minVol = BmsData.Pack[pack_addr].Cell.Vol[i];
                             minVolIndex = i + 1;
                         }
                     }
-                    BmsData.Pack[pack_addr].Cell.MaxVol = tmp1;
+                    BmsData.Pack[pack_addr].Cell.MaxVol = maxVol;
                     BmsData.Pack[pack_addr].Cell.MaxVolIndex = maxVolIndex;
-                    BmsData.Pack[pack_addr].Cell.MinVol = tmp2;
+                    BmsData.Pack[pack_addr].Cell.MinVol = minVol;
                     BmsData.Pack[pack_addr].Cell.MinVolIndex = minVolIndex;
-                    BmsData.Pack[pack_addr].Cell.DifVol = tmp1 - tmp2;
+                    BmsData.Pack[pack_addr].Cell.DifVol = maxVol - minVol;
 
 
                     // FullCap is taken from bytes 1 and 2 of the parameter read; byte 0 of that
@@ -379,7 +379,7 @@ namespace BMS_TOOL
                 // Header is address (2 bytes), register count (2 bytes) and byte count (1 byte),
                 // followed by 32 data bytes, giving 37 in all, the same layout SendCommandSetByte
                 // builds.
-                byte[] send_data = new byte[(int)(regNum + 5)];
+                byte[] send_data = new byte[regNum + 5];
                 send_data[pos++] = (byte)(regAddr / 256);
                 send_data[pos++] = (byte)(regAddr % 256);
                 send_data[pos++] = (byte)(regNum / 256);
@@ -402,7 +402,7 @@ namespace BMS_TOOL
         public static Tuple<bool, byte, byte[]> SendCommandSetParam(int addr, int index, byte[] arr, int delay, int try_cnt)
         {
             byte[] ret_arr = new byte[0];
-            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, (byte)0, ret_arr);
+            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, 0, ret_arr);
 
             byte[] cmd_arr = new byte[arr.Length + 5];
             int pos = 0;
@@ -427,7 +427,7 @@ namespace BMS_TOOL
         {
 
             byte[] ret_arr = new byte[0];
-            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, (byte)0, ret_arr);
+            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, 0, ret_arr);
 
             byte[] cmd_arr = new byte[0x04];
             int pos = 0;
@@ -445,7 +445,7 @@ namespace BMS_TOOL
         public static Tuple<bool, byte, byte[]> SendCommandSetByte(int addr, int index, byte[] arr, int delay, int try_cnt)
         {
             byte[] ret_arr = new byte[0];
-            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, (byte)0, ret_arr);
+            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, 0, ret_arr);
 
             byte[] cmd_arr = new byte[arr.Length + 5];
             int pos = 0;
@@ -468,7 +468,7 @@ namespace BMS_TOOL
         public static Tuple<bool, byte, byte[]> SendCommandGetByte(int addr, int index, int num, int delay, int try_cnt)
         {
             byte[] ret_arr = new byte[0];
-            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, (byte)0, ret_arr);
+            Tuple<bool, byte, byte[]> ret = new Tuple<bool, byte, byte[]>(false, 0, ret_arr);
             byte[] cmd_arr = new byte[0x04];
             int pos = 0;
             cmd_arr[pos++] = (byte)((index >> 8) & 0xff);

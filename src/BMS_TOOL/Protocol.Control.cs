@@ -73,7 +73,7 @@ namespace BMS_TOOL
                                         // Temperatures come in tenths of a kelvin with 2731 as
                                         // zero degrees, so a raw 2981 gives (2981 - 2731) / 10 =
                                         // 25.0 degrees.
-                                        BmsData.Pack[pack_addr].Temp.Value[i] = (double)(result.Item3[temp_start] * 256 + (double)result.Item3[temp_start + 1] - 2731) / 10;
+                                        BmsData.Pack[pack_addr].Temp.Value[i] = (double)(result.Item3[temp_start] * 256 + result.Item3[temp_start + 1] - 2731) / 10;
                                         temp_start += 2;
                                     }
                                     else
@@ -92,7 +92,7 @@ namespace BMS_TOOL
                                 {
                                     if (BmsData.Pack[pack_addr].Temp.Valid[i])
                                     {
-                                        BmsData.Pack[pack_addr].Temp.Value[i] = (double)(result.Item3[temp_start] * 256 + (double)result.Item3[temp_start + 1] - 2731) / 10;
+                                        BmsData.Pack[pack_addr].Temp.Value[i] = (double)(result.Item3[temp_start] * 256 + result.Item3[temp_start + 1] - 2731) / 10;
                                         temp_start += 2;
                                     }
                                     else
@@ -414,11 +414,10 @@ namespace BMS_TOOL
                                     break;
                             }
                         }
-                        // From here temperature_num is used as a byte index, not as a count: it
-                        // skips the temperature alarm bytes and then two more bytes to reach the
-                        // length of the status block.
-                        int temperature_num = result.Item3[alarm_start++];
-                        temperature_num += alarm_start;
+                        // status_pos skips the temperature alarm bytes and then two more bytes to
+                        // reach the length of the status block.
+                        int status_pos = result.Item3[alarm_start++];
+                        status_pos += alarm_start;
                         // This loop moves alarm_start, but alarm_start is not read again after it.
                         for (int i = 0; i < 7; i++)
                         {
@@ -427,22 +426,22 @@ namespace BMS_TOOL
                                 alarm_start++;
                             }
                         }
-                        temperature_num++;
-                        temperature_num++;
-                        int bal_num = result.Item3[temperature_num++];
+                        status_pos++;
+                        status_pos++;
+                        int status_len = result.Item3[status_pos++];
                         // The status length is capped both by the size of the Status array and by
                         // how many bytes remain in the reply, so a long length byte cannot read
                         // past the buffer.
-                        bal_num = bal_num > BmsData.Pack[pack_addr].Status.Length ? BmsData.Pack[pack_addr].Status.Length : bal_num;
-                        if (bal_num > result.Item3.Length - temperature_num)
+                        status_len = status_len > BmsData.Pack[pack_addr].Status.Length ? BmsData.Pack[pack_addr].Status.Length : status_len;
+                        if (status_len > result.Item3.Length - status_pos)
                         {
-                            bal_num = result.Item3.Length - temperature_num;
+                            status_len = result.Item3.Length - status_pos;
                         }
                         for (int i = 0; i < BmsData.Pack[pack_addr].Status.Length; i++)
                         {
-                            if (i < bal_num)
+                            if (i < status_len)
                             {
-                                BmsData.Pack[pack_addr].Status[i] = result.Item3[temperature_num++];
+                                BmsData.Pack[pack_addr].Status[i] = result.Item3[status_pos++];
                             }
                         }
                         isok = true;
@@ -716,8 +715,7 @@ namespace BMS_TOOL
             {
                 if (result.Item2 == 0)
                 {
-                    String temp = Encoding.Default.GetString(result.Item3);
-                    switch (temp.Replace("\0", ""))
+                    switch (Encoding.Default.GetString(result.Item3).Replace("\0", ""))
                     {
                         // The name HD20.01 is mapped to the HD30_V1 layout.
                         case "HD20.01":

@@ -246,7 +246,7 @@ namespace BMS_TOOL
                     DtuData.CompileTime = System.Text.Encoding.ASCII.GetString(result.Item3.Skip(k).Take(12).ToArray()); k += 12;
                     // The fix-quality byte sits just before the coordinates and uses the same 1 to
                     // 4 hemisphere codes as the older request.
-                    int pos_quality = (int)result.Item3[k++];
+                    int pos_quality = result.Item3[k++];
                     float latitude = 0, longitude = 0;
                     latitude = ((result.Item3[k++] << 24) + (result.Item3[k++] << 16) + (result.Item3[k++] << 8) + result.Item3[k++]);
                     longitude = ((result.Item3[k++] << 24) + (result.Item3[k++] << 16) + (result.Item3[k++] << 8) + result.Item3[k++]);

@@ -20,19 +20,19 @@ namespace BMS_TOOL
                 BmsData.Pack[pack_addr].ProtocolVersion = "";
 
                 //读取BMS唯一序列号1
-                var Tuple = SendCommandGetByte(pack_addr, 250, 20, 150, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SendCommandGetByte(pack_addr, 250, 20, 150, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     // The reply's first byte is skipped; the 20 bytes after it are the serial,
                     // padded with NULs.
-                    BmsData.Pack[pack_addr].BmsSN1 = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(1).Take(20).ToArray()); ;
+                    BmsData.Pack[pack_addr].BmsSN1 = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(1).Take(20).ToArray()); ;
                     BmsData.Pack[pack_addr].BmsSN1 = BmsData.Pack[pack_addr].BmsSN1.Replace("\0", "");
                 }
                 //读取BMS唯一序列号2
-                Tuple = SendCommandGetByte(pack_addr, 468, 20, 150, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                ret = SendCommandGetByte(pack_addr, 468, 20, 150, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
-                    BmsData.Pack[pack_addr].BmsSN2 = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(1).Take(20).ToArray()); ;
+                    BmsData.Pack[pack_addr].BmsSN2 = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(1).Take(20).ToArray()); ;
                     BmsData.Pack[pack_addr].BmsSN2 = BmsData.Pack[pack_addr].BmsSN2.Replace("\0", "");
                 }
 
@@ -42,19 +42,19 @@ namespace BMS_TOOL
                 if (productVer == EnumBmsMode.HD30_V1 ||
                     productVer == EnumBmsMode.HD35_V1||productVer == EnumBmsMode.CN20_V1)
                 {
-                    Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD0, new byte[1] { 0x55 }, 150, 200, 3);
-                    if (Tuple.Item1 && Tuple.Item2 == 0)
+                    ret = SyvivioCmd.SendCommand(pack_addr, 0xD0, new byte[1] { 0x55 }, 150, 200, 3);
+                    if (ret.Item1 && ret.Item2 == 0)
                     {
-                        BmsData.Pack[pack_addr].ProductCode = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(2).Take(12).ToArray());
+                        BmsData.Pack[pack_addr].ProductCode = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(2).Take(12).ToArray());
                         BmsData.Pack[pack_addr].ProductCode = BmsData.Pack[pack_addr].ProductCode.Replace("\0", "");
 
-                        BmsData.Pack[pack_addr].HardVersion = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(69).Take(20).ToArray());
+                        BmsData.Pack[pack_addr].HardVersion = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(69).Take(20).ToArray());
                         BmsData.Pack[pack_addr].HardVersion = BmsData.Pack[pack_addr].HardVersion.Replace("\0", "");
 
                         // Each version byte is printed as a decimal number. Example: 1, 2, 3 gives
                         // "1.2.3".
-                        BmsData.Pack[pack_addr].SoftVersion = Tuple.Item3[89].ToString() + "." + Tuple.Item3[90].ToString() + "." + Tuple.Item3[91].ToString();
-                        BmsData.Pack[pack_addr].ProtocolVersion = Tuple.Item3[92].ToString() + "." + Tuple.Item3[93].ToString() + "." + Tuple.Item3[94].ToString();
+                        BmsData.Pack[pack_addr].SoftVersion = ret.Item3[89].ToString() + "." + ret.Item3[90].ToString() + "." + ret.Item3[91].ToString();
+                        BmsData.Pack[pack_addr].ProtocolVersion = ret.Item3[92].ToString() + "." + ret.Item3[93].ToString() + "." + ret.Item3[94].ToString();
 
                         return true;
                     }
@@ -68,14 +68,14 @@ namespace BMS_TOOL
                 }
                 else
                 {
-                    Tuple = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x51, new byte[1] { 0x00 }, 200);
-                    if (Tuple.Item1 && Tuple.Item2 == 0)
+                    ret = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x51, new byte[1] { 0x00 }, 200);
+                    if (ret.Item1 && ret.Item2 == 0)
                     {
                         // Other models send hardware in bytes 0..19 and software in 20..23 padded
                         // with spaces, in the system ANSI code page; they have no product code or
                         // protocol version.
-                        BmsData.Pack[pack_addr].HardVersion = System.Text.Encoding.Default.GetString(Tuple.Item3.Skip(0).Take(20).ToArray());
-                        BmsData.Pack[pack_addr].SoftVersion = System.Text.Encoding.Default.GetString(Tuple.Item3.Skip(20).Take(04).ToArray());
+                        BmsData.Pack[pack_addr].HardVersion = System.Text.Encoding.Default.GetString(ret.Item3.Skip(0).Take(20).ToArray());
+                        BmsData.Pack[pack_addr].SoftVersion = System.Text.Encoding.Default.GetString(ret.Item3.Skip(20).Take(04).ToArray());
                         BmsData.Pack[pack_addr].HardVersion = BmsData.Pack[pack_addr].HardVersion.Replace(" ", "");
                         BmsData.Pack[pack_addr].SoftVersion = BmsData.Pack[pack_addr].SoftVersion.Replace(" ", "");
 
@@ -111,16 +111,16 @@ namespace BMS_TOOL
                 BmsData.Pack[pack_addr].BootDate = "";
                 BmsData.Pack[pack_addr].BootPCB = "";
 
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0x70, new byte[0], 150, 200, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0x70, new byte[0], 150, 200, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     // Fixed ASCII fields: 4, 4, 8, 11 and 13 bytes at offsets 0, 4, 8, 16 and 27;
                     // padding is kept.
-                    BmsData.Pack[pack_addr].BootVer = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(0).Take(4).ToArray());
-                    BmsData.Pack[pack_addr].ProtVer = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(4).Take(4).ToArray());
-                    BmsData.Pack[pack_addr].BootTime = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(8).Take(8).ToArray());
-                    BmsData.Pack[pack_addr].BootDate = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(16).Take(11).ToArray());
-                    BmsData.Pack[pack_addr].BootPCB = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(27).Take(13).ToArray());
+                    BmsData.Pack[pack_addr].BootVer = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(0).Take(4).ToArray());
+                    BmsData.Pack[pack_addr].ProtVer = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(4).Take(4).ToArray());
+                    BmsData.Pack[pack_addr].BootTime = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(8).Take(8).ToArray());
+                    BmsData.Pack[pack_addr].BootDate = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(16).Take(11).ToArray());
+                    BmsData.Pack[pack_addr].BootPCB = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(27).Take(13).ToArray());
                     return true;
                 }
             }catch
@@ -149,8 +149,8 @@ namespace BMS_TOOL
                 // 0xE8.
                 var tmp = new byte[8] { 0xAA, (byte)(dt.Year >> 8), (byte)(dt.Year), (byte)dt.Month, (byte)dt.Day,
                     (byte)dt.Hour, (byte)dt.Minute,  (byte)dt.Second };
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0x4E, tmp, 8, 300, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0x4E, tmp, 8, 300, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     return true;
                 }
@@ -160,8 +160,8 @@ namespace BMS_TOOL
                 // Same date layout without the leading write marker, sent over the YD1363 frame.
                 var tmp = new byte[7] {  (byte)(dt.Year >> 8), (byte)(dt.Year), (byte)dt.Month, (byte)dt.Day,
                     (byte)dt.Hour, (byte)dt.Minute,  (byte)dt.Second };
-                var Tuple = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x4E, tmp, 50);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x4E, tmp, 50);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     return true;
                 }
@@ -177,17 +177,17 @@ namespace BMS_TOOL
                 if (productVer == EnumBmsMode.HD30_V1 ||
                     productVer == EnumBmsMode.HD35_V1 || productVer == EnumBmsMode.CN20_V1)
                 {
-                    var Tuple = SyvivioCmd.SendCommand(pack_addr, 0x4E, new byte[1] { 0x55 }, 15, 300, 3);
-                    if (Tuple.Item1 && Tuple.Item2 == 0)
+                    var ret = SyvivioCmd.SendCommand(pack_addr, 0x4E, new byte[1] { 0x55 }, 15, 300, 3);
+                    if (ret.Item1 && ret.Item2 == 0)
                     {
                         // Year is big-endian over two bytes; out-of-range fields make the DateTime
                         // constructor throw, which is treated as a clock error.
-                        int year = (Tuple.Item3[0] << 8) + Tuple.Item3[1];
-                        int month = Tuple.Item3[2];
-                        int day = Tuple.Item3[3];
-                        int hour = Tuple.Item3[4];
-                        int min = Tuple.Item3[5];
-                        int sec = Tuple.Item3[6];
+                        int year = (ret.Item3[0] << 8) + ret.Item3[1];
+                        int month = ret.Item3[2];
+                        int day = ret.Item3[3];
+                        int hour = ret.Item3[4];
+                        int min = ret.Item3[5];
+                        int sec = ret.Item3[6];
 
                         DateTime dt = new DateTime(year, month, day, hour, min, sec);
                         BmsData.Pack[pack_addr].RtcTime = dt.ToString();
@@ -197,17 +197,17 @@ namespace BMS_TOOL
                 else
                 {
                     byte[] tmp = new byte[0];
-                    var Tuple = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x4D, tmp, 32);
-                    if (Tuple.Item1 && Tuple.Item2 == 0)
+                    var ret = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x4D, tmp, 32);
+                    if (ret.Item1 && ret.Item2 == 0)
                     {
                         try
                         {
-                            int year = (Tuple.Item3[0] << 8) + Tuple.Item3[1];
-                            int month = Tuple.Item3[2];
-                            int day = Tuple.Item3[3];
-                            int hour = Tuple.Item3[4];
-                            int min = Tuple.Item3[5];
-                            int sec = Tuple.Item3[6];
+                            int year = (ret.Item3[0] << 8) + ret.Item3[1];
+                            int month = ret.Item3[2];
+                            int day = ret.Item3[3];
+                            int hour = ret.Item3[4];
+                            int min = ret.Item3[5];
+                            int sec = ret.Item3[6];
 
                             DateTime dt = new DateTime(year, month, day, hour, min, sec);
                             BmsData.Pack[pack_addr].RtcTime = dt.ToString();
@@ -230,12 +230,12 @@ namespace BMS_TOOL
         public static bool GetHistoryVersion(int pack_addr, byte baud)
         {
             History.Version = "";
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0x04, new byte[1] { baud }, 9, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0x04, new byte[1] { baud }, 9, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 // Shown as two hex digits. Example: 0x02 gives "02", which picks the record
                 // decoder in GetRecord.
-                History.Version = Tuple.Item3[0].ToString("X2");
+                History.Version = ret.Item3[0].ToString("X2");
                 return true;
             }
             else
@@ -244,15 +244,15 @@ namespace BMS_TOOL
 
         public static bool GetHistoryInfo(int pack_addr)
         {
-            var Tuple = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x51, new byte[1] { 0x00 }, 200);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCmdYD1363(pack_addr, 0x21, 0x46, 0x51, new byte[1] { 0x00 }, 200);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 try
                 {
-                    // A 24-bit read of the same info block as GetOtherInfo; bytes 20..21 reading
+                    // A second read of the same info block as GetOtherInfo; bytes 20..21 reading
                     // "DM" switch the history decoder to the DM format. Any other value keeps the
                     // version from GetHistoryVersion.
-                    string tmp = System.Text.Encoding.Default.GetString(Tuple.Item3.Skip(20).Take(02).ToArray());
+                    string tmp = System.Text.Encoding.Default.GetString(ret.Item3.Skip(20).Take(02).ToArray());
                     tmp = tmp.Replace(" ", "");
                     if (tmp == "DM")
                     {
@@ -263,14 +263,14 @@ namespace BMS_TOOL
             }
             // Short gaps between commands keep requests apart on the bus.
             System.Threading.Thread.Sleep(100);
-            Tuple = SendCommandGetParam(pack_addr, 0xB4, 0x02, 300, 3);   //读取从机串数
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            ret = SendCommandGetParam(pack_addr, 0xB4, 0x02, 300, 3);   //读取从机串数
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 int num = 0;
                 // Big-endian 16-bit mask. Fewer than 5 set bits means val is taken as the cell
                 // count itself, not as a bitmask. Example: 0x000F has 4 bits, so Num = 15; 0x7FFF
                 // has 15 bits, so Num = 15.
-                int val = Tuple.Item3[1] * 256 + Tuple.Item3[2];
+                int val = ret.Item3[1] * 256 + ret.Item3[2];
                 for (int i = 0; i < 16; i++)
                 {
                     if ((val & (1 << i))!=0) 
@@ -291,7 +291,7 @@ namespace BMS_TOOL
                 {
                     // Bit i of the 16-bit value in bytes 3..4 enables temperature sensor i;
                     // sensors past bit 15 always read false.
-                    BmsData.Pack[pack_addr].Temp.Valid[i] = ((Tuple.Item3[3] * 256 + Tuple.Item3[4] & (1 << i)) > 0) ? true : false;
+                    BmsData.Pack[pack_addr].Temp.Valid[i] = ((ret.Item3[3] * 256 + ret.Item3[4] & (1 << i)) > 0) ? true : false;
                 }
             }
             else
@@ -299,11 +299,11 @@ namespace BMS_TOOL
                 return false;
             }
             System.Threading.Thread.Sleep(50);
-            Tuple = SendCommandGetParam(pack_addr, 0x64, 0x01, 300, 3);   //电量
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            ret = SendCommandGetParam(pack_addr, 0x64, 0x01, 300, 3);   //电量
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 // FCC comes in hundredths. Example: bytes 0x27 0x10 = 10000 give 100.00.
-                History.Data.FCC = ((double)(Tuple.Item3[1] * 256 + Tuple.Item3[2]) / 100);
+                History.Data.FCC = ((double)(ret.Item3[1] * 256 + ret.Item3[2]) / 100);
                 return true;
             }
             else
@@ -325,18 +325,18 @@ namespace BMS_TOOL
             {
                 cmd = 0xF1;
             }
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, cmd, params_tmp, 10, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, cmd, params_tmp, 10, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 // 记录数
                 if (str_type == "运行履历")
                 {
                     // Record count is big-endian over two bytes. Example: 0x01 0x2C gives 300.
-                    History.RunningNum = (Tuple.Item3[0] << 8) + Tuple.Item3[1];
+                    History.RunningNum = (ret.Item3[0] << 8) + ret.Item3[1];
                 }
                 else
                 {
-                    History.WarnningNum = (Tuple.Item3[0] << 8) + Tuple.Item3[1];
+                    History.WarnningNum = (ret.Item3[0] << 8) + ret.Item3[1];
                 }
                 return true;
             }
@@ -377,28 +377,28 @@ namespace BMS_TOOL
             // bytes.
             int ret_cnt = ((History.Version == "02") || (History.Version == "04")) ? 136 : 180;
 
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, cmd, params_tmp, ret_cnt, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, cmd, params_tmp, ret_cnt, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 if (History.Version == "01")
                 {
-                    result = DecodeRecord_01(Tuple.Item3);
+                    result = DecodeRecord_01(ret.Item3);
                 }
                 else if ((History.Version == "02") || (History.Version == "04"))
                 {
-                    result = DecodeRecord_02(Tuple.Item3);
+                    result = DecodeRecord_02(ret.Item3);
                 }
                 else if (History.Version == "05")
                 {
-                    result = DecodeRecord_05(Tuple.Item3);
+                    result = DecodeRecord_05(ret.Item3);
                 }
                 else if ((History.Version == "DM") || (History.Version == "D0"))
                 {
-                    result = DecodeRecord_DM(Tuple.Item3);
+                    result = DecodeRecord_DM(ret.Item3);
                 }
                 else
                 {
-                    result = DecodeRecord_Other(Tuple.Item3);
+                    result = DecodeRecord_Other(ret.Item3);
                 }
             }
             else
@@ -423,8 +423,8 @@ namespace BMS_TOOL
             {
                 cmd = 0xF2;
             }
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, cmd, params_tmp, 8, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, cmd, params_tmp, 8, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 return true;
             }
@@ -439,8 +439,8 @@ namespace BMS_TOOL
             // gives 00 01 86 A0.
             byte[] params_tmp = new byte[5] { 0xAA,(byte)(value >> 24), (byte)(value >> 16), (byte)(value >> 8), (byte)value};
 
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0x30, params_tmp, 10, 800, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0x30, params_tmp, 10, 800, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 return true;
             }
@@ -454,13 +454,13 @@ namespace BMS_TOOL
             try
             {
                 DtuData.Mileage = "";
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xDD, new byte[] { 0x55 }, 150, 200, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0xDD, new byte[] { 0x55 }, 150, 200, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     // An all-0xFF value, or 0xFF in just the two low bytes, is shown as "-" rather
                     // than a number; the upload count below is decoded either way.
-                    if (((Tuple.Item3[0] == 0xFF) && (Tuple.Item3[1] == 0xFF) && (Tuple.Item3[2] == 0xFF) && (Tuple.Item3[3] == 0xFF)) 
-                        || ((Tuple.Item3[2] == 0xFF) && (Tuple.Item3[3] == 0xFF)))
+                    if (((ret.Item3[0] == 0xFF) && (ret.Item3[1] == 0xFF) && (ret.Item3[2] == 0xFF) && (ret.Item3[3] == 0xFF)) 
+                        || ((ret.Item3[2] == 0xFF) && (ret.Item3[3] == 0xFF)))
                     {
                         DtuData.Mileage = "-";
                     }
@@ -468,11 +468,11 @@ namespace BMS_TOOL
                     {
                         // Big-endian 32-bit value from bytes 0..3. Example: 00 01 86 A0 gives
                         // 100000. A first byte of 0x80 or above makes the int sum negative.
-                        DtuData.Mileage = ((Tuple.Item3[0] << 24) + (Tuple.Item3[1] << 16) + (Tuple.Item3[2] << 8) + (Tuple.Item3[3])).ToString();
+                        DtuData.Mileage = ((ret.Item3[0] << 24) + (ret.Item3[1] << 16) + (ret.Item3[2] << 8) + (ret.Item3[3])).ToString();
                     }
                     
 
-                    DtuData.UploadNum = ((Tuple.Item3[4] << 24) + (Tuple.Item3[5] << 16) + (Tuple.Item3[6] << 8) + (Tuple.Item3[7])).ToString();
+                    DtuData.UploadNum = ((ret.Item3[4] << 24) + (ret.Item3[5] << 16) + (ret.Item3[6] << 8) + (ret.Item3[7])).ToString();
                     return true;
                 }
             }catch
@@ -537,8 +537,8 @@ namespace BMS_TOOL
         //终端使用记录
         public static bool GetUseRecord(int pack_addr, int index)
         {
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xDE, new byte[] { 0x55, (byte)index }, 200, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xDE, new byte[] { 0x55, (byte)index }, 200, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 try
                 {
@@ -546,19 +546,19 @@ namespace BMS_TOOL
                     UserRecordInfo.ListUserRecord.Clear();
 
                     //记录数
-                    UserRecordInfo.RecordNum = Tuple.Item3[indx++];
+                    UserRecordInfo.RecordNum = ret.Item3[indx++];
 
                     // Byte 0 is the record count; after it each record takes 43 bytes (index 1,
                     // event 1, time 6, SN 20, IMEI 15). Leftover bytes that do not fill a whole
                     // record are ignored.
-                    for (int i = 0; i < (Tuple.Item3.Length - 1) / 43; i++)
+                    for (int i = 0; i < (ret.Item3.Length - 1) / 43; i++)
                     {
                         UserRecordInfo.UserRecordType record = new UserRecordInfo.UserRecordType();
 
                         //序号
-                        record.Index = Tuple.Item3[indx++];
+                        record.Index = ret.Item3[indx++];
 
-                        switch (Tuple.Item3[indx++])
+                        switch (ret.Item3[indx++])
                         {
                             case 1: record.Event = "BMS生产记录"; break;
                             case 2: record.Event = "PACK生产记录"; break;
@@ -570,10 +570,10 @@ namespace BMS_TOOL
 
                         // The year is stored as an offset from 2000. Example: 0x18 gives 2024. The
                         // six time bytes are read in order, so indx advances by six here.
-                        record.Time = (2000 + Tuple.Item3[indx++]).ToString("#0000") + "-" + Tuple.Item3[indx++].ToString("#00") + "-" + Tuple.Item3[indx++].ToString("#00") + " " + Tuple.Item3[indx++].ToString("#00") + ":" + Tuple.Item3[indx++].ToString("#00") + ":" + Tuple.Item3[indx++].ToString("#00");
-                        record.BmsSn = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(indx).Take(20).ToArray());
+                        record.Time = (2000 + ret.Item3[indx++]).ToString("#0000") + "-" + ret.Item3[indx++].ToString("#00") + "-" + ret.Item3[indx++].ToString("#00") + " " + ret.Item3[indx++].ToString("#00") + ":" + ret.Item3[indx++].ToString("#00") + ":" + ret.Item3[indx++].ToString("#00");
+                        record.BmsSn = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(indx).Take(20).ToArray());
                         indx += 20;
-                        record.DtuImei = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(indx).Take(15).ToArray());
+                        record.DtuImei = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(indx).Take(15).ToArray());
                         indx += 15;
 
                         UserRecordInfo.ListUserRecord.Add(record);
@@ -586,12 +586,12 @@ namespace BMS_TOOL
         }
         public static bool GetParamVersion(int pack_addr)
         {
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0x80, new byte[0], 9, 500, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0x80, new byte[0], 9, 500, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 try
                 {
-                    BmsData.Pack[pack_addr].ParamVersion = Tuple.Item3[0].ToString("X2");
+                    BmsData.Pack[pack_addr].ParamVersion = ret.Item3[0].ToString("X2");
                     return true;
                 }
                 catch
@@ -605,12 +605,12 @@ namespace BMS_TOOL
         public static bool GetBmsProductCode(int pack_addr)
         {
             BmsData.Pack[pack_addr].ProductCode = "";
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD0, new byte[1] { 0x55 }, 150, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xD0, new byte[1] { 0x55 }, 150, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 try
                 {
-                    BmsData.Pack[pack_addr].ProductCode = System.Text.Encoding.ASCII.GetString(Tuple.Item3.Skip(2).Take(12).ToArray());
+                    BmsData.Pack[pack_addr].ProductCode = System.Text.Encoding.ASCII.GetString(ret.Item3.Skip(2).Take(12).ToArray());
                     BmsData.Pack[pack_addr].ProductCode = BmsData.Pack[pack_addr].ProductCode.Replace("\0", "");
                     return true;
                 }
@@ -630,12 +630,12 @@ namespace BMS_TOOL
                 DtuData.CompanyID = "";
                 byte[] data = new byte[1];
                 data[0] = 0x55;
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 105, 300, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 105, 300, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
-                    DtuData.DefaultProductID = System.Text.Encoding.Default.GetString(Tuple.Item3.Skip(0).Take(32).ToArray());
-                    DtuData.NewProductID     = System.Text.Encoding.Default.GetString(Tuple.Item3.Skip(32).Take(32).ToArray());
-                    DtuData.CompanyID        = System.Text.Encoding.Default.GetString(Tuple.Item3.Skip(64).Take(32).ToArray());
+                    DtuData.DefaultProductID = System.Text.Encoding.Default.GetString(ret.Item3.Skip(0).Take(32).ToArray());
+                    DtuData.NewProductID     = System.Text.Encoding.Default.GetString(ret.Item3.Skip(32).Take(32).ToArray());
+                    DtuData.CompanyID        = System.Text.Encoding.Default.GetString(ret.Item3.Skip(64).Take(32).ToArray());
                     DtuData.CompanyID = DtuData.CompanyID.Replace(" ", "");
                     DtuData.CompanyID = DtuData.CompanyID.Replace("\0", "");
                     return true;
@@ -658,9 +658,9 @@ namespace BMS_TOOL
                 data[1 + i] = i < id.Length ? (byte)id[i] : (byte)0x00;
             }
             
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 500, 3);
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 500, 3);
 
-            return (Tuple.Item1 && Tuple.Item2 == 0) ? true : false;
+            return (ret.Item1 && ret.Item2 == 0) ? true : false;
         }
         public static bool SetNewProductID(int pack_addr, string id)
         {
@@ -683,9 +683,9 @@ namespace BMS_TOOL
             // The trailing 0x01 follows the 32 ID bytes; the frame is 34 bytes, one longer than
             // the default ID and company ID frames.
             data[33] = 0x01;
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 300, 3);
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 300, 3);
 
-            return (Tuple.Item1 && Tuple.Item2 == 0) ? true : false;
+            return (ret.Item1 && ret.Item2 == 0) ? true : false;
         }
 
         public static bool SetCompanyID(int pack_addr, string id)
@@ -705,8 +705,8 @@ namespace BMS_TOOL
                 }
             }
 
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 500, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xD4, data, 8, 500, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 return true;
             }
@@ -719,14 +719,14 @@ namespace BMS_TOOL
         public static bool GetTSmartIP(int pack_addr)
         {
             DtuData.TSmartIP = "";
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD5, new byte[] { 0x55 }, 136, 300, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xD5, new byte[] { 0x55 }, 136, 300, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 try
                 {
                     // The whole reply is decoded and NULs removed, so the text ends where the
                     // padding starts.
-                    DtuData.TSmartIP = System.Text.Encoding.Default.GetString(Tuple.Item3);
+                    DtuData.TSmartIP = System.Text.Encoding.Default.GetString(ret.Item3);
                     DtuData.TSmartIP = DtuData.TSmartIP.Replace("\0", "");
                     return true;                   
                 }
@@ -757,8 +757,8 @@ namespace BMS_TOOL
                     data[i + 1] = 0x00;
                 }
             }
-            var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD5, data, 8, 500, 3);
-            if (Tuple.Item1 && Tuple.Item2 == 0)
+            var ret = SyvivioCmd.SendCommand(pack_addr, 0xD5, data, 8, 500, 3);
+            if (ret.Item1 && ret.Item2 == 0)
             {
                 return true;
             }
@@ -772,12 +772,12 @@ namespace BMS_TOOL
         {
             if (productVer == EnumBmsMode.HD30_V1 || productVer == EnumBmsMode.HD35_V1)
             {
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD3, new byte[] { 0x55 }, 136, 300, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0xD3, new byte[] { 0x55 }, 136, 300, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     try
                     {
-                        DtuData.WordIP = System.Text.Encoding.Default.GetString(Tuple.Item3);
+                        DtuData.WordIP = System.Text.Encoding.Default.GetString(ret.Item3);
                         DtuData.WordIP = DtuData.WordIP.Replace("\0", "");
                         return true;
                     }
@@ -795,12 +795,12 @@ namespace BMS_TOOL
             {
                 // This model uses a separate read command with more retries and a longer timeout
                 // than the HD30/HD35 path.
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xC4, new byte[] { 0xF0 }, 150, 700, 6);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0xC4, new byte[] { 0xF0 }, 150, 700, 6);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
                     try
                     {
-                        DtuData.WordIP = System.Text.Encoding.Default.GetString(Tuple.Item3);
+                        DtuData.WordIP = System.Text.Encoding.Default.GetString(ret.Item3);
                         DtuData.WordIP = DtuData.WordIP.Replace("\0", "");
                         return true;
                     }
@@ -834,15 +834,15 @@ namespace BMS_TOOL
                         data[i + 1] = 0x00;
                     }
                 }
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD3, data, 8, 800, 3);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0xD3, data, 8, 800, 3);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
-                    Tuple = SyvivioCmd.SendCommand(pack_addr, 0xD3, new byte[] { 0x55 }, 136, 500, 3);
-                    if (Tuple.Item1 && Tuple.Item2 == 0)
+                    ret = SyvivioCmd.SendCommand(pack_addr, 0xD3, new byte[] { 0x55 }, 136, 500, 3);
+                    if (ret.Item1 && ret.Item2 == 0)
                     {
                         try
                         {
-                            str = System.Text.Encoding.Default.GetString(Tuple.Item3);
+                            str = System.Text.Encoding.Default.GetString(ret.Item3);
                             str = str.Replace("\0", "");
                             // The write counts as done only when the address read back, with NULs
                             // removed, equals the one sent.
@@ -878,15 +878,15 @@ namespace BMS_TOOL
                 {
                     data[i] = (byte)ip[i];
                 }
-                var Tuple = SyvivioCmd.SendCommand(pack_addr, 0xC3, data, 8, 800, 6);
-                if (Tuple.Item1 && Tuple.Item2 == 0)
+                var ret = SyvivioCmd.SendCommand(pack_addr, 0xC3, data, 8, 800, 6);
+                if (ret.Item1 && ret.Item2 == 0)
                 {
-                    Tuple = SyvivioCmd.SendCommand(pack_addr, 0xC4, new byte[] { 0xF0 }, 150, 800, 6);
-                    if (Tuple.Item1 && Tuple.Item2 == 0)
+                    ret = SyvivioCmd.SendCommand(pack_addr, 0xC4, new byte[] { 0xF0 }, 150, 800, 6);
+                    if (ret.Item1 && ret.Item2 == 0)
                     {
                         try
                         {
-                            str = System.Text.Encoding.Default.GetString(Tuple.Item3);
+                            str = System.Text.Encoding.Default.GetString(ret.Item3);
                             str = str.Replace("\0", "");
                             if (str == ip)
                             {

@@ -224,8 +224,7 @@ namespace BMS_TOOL
                 }
 
                 History.Data.Mode = csv.Language.GetLanguage("HistoryMode_" + rev[decode_index++].ToString());
-                short s_temp = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
-                History.Data.Cur = (double)s_temp;
+                History.Data.Cur = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
                 History.Data.Cur /= 100.0;
                 History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                 History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];
@@ -335,8 +334,7 @@ namespace BMS_TOOL
                                 // value, so "x/10" with raw 1234 becomes "1234/10" and evaluates
                                 // to 123.4. Any other letter x in the text is replaced as well.
                                 algo = algo.Replace("x", value.ToString());
-                                object temp = dt.Compute(algo, "");
-                                History.ListParam1[i].Value = temp.ToString();
+                                History.ListParam1[i].Value = dt.Compute(algo, "").ToString();
                             }
                             else
                             {
@@ -357,8 +355,7 @@ namespace BMS_TOOL
                             if (algo != "")
                             {
                                 algo = algo.Replace("x", value.ToString());
-                                object temp = dt.Compute(algo, "");
-                                History.ListParam2[i].Value = temp.ToString();
+                                History.ListParam2[i].Value = dt.Compute(algo, "").ToString();
                             }
                             else
                             {
@@ -393,8 +390,7 @@ namespace BMS_TOOL
                     }
                     // Current is a signed 16-bit value in hundredths, so 0xFF38 gives -200, which
                     // is -2.00.
-                    short s_temp = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
-                    History.Data.Cur = s_temp;
+                    History.Data.Cur = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
                     History.Data.Cur /= 100.0;
                     History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                     History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];
@@ -427,7 +423,7 @@ namespace BMS_TOOL
                     History.Data.VoltMin = History.Data.CellVolt[0];
                     // Only the first 30 cells are decoded above; a cell count of 31 or 32 compares
                     // entries left over from an earlier record.
-                    for (int i = 0; i < 32; i++)
+                    for (int i = 0; i < BmsData.CELL_NUM_MAX; i++)
                     {
                         if (i < BmsData.Pack[BmsData.PackAddr].Cell.Num)
                         {
@@ -488,8 +484,7 @@ namespace BMS_TOOL
                             if (algo != "")
                             {
                                 algo = algo.Replace("x", value.ToString());
-                                object temp = dt.Compute(algo, "");
-                                History.ListParam1[i].Value = temp.ToString();
+                                History.ListParam1[i].Value = dt.Compute(algo, "").ToString();
                             }
                             else
                             {
@@ -508,8 +503,7 @@ namespace BMS_TOOL
                             if (algo != "")
                             {
                                 algo = algo.Replace("x", value.ToString());
-                                object temp = dt.Compute(algo, "");
-                                History.ListParam2[i].Value = temp.ToString();
+                                History.ListParam2[i].Value = dt.Compute(algo, "").ToString();
                             }
                             else
                             {
@@ -539,8 +533,7 @@ namespace BMS_TOOL
                             History.Data.WarningLevel = "二级告警";
                         }
                     }
-                    short s_temp = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
-                    History.Data.Cur = s_temp;
+                    History.Data.Cur = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
                     History.Data.Cur /= 100.0;
                     History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                     History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];
@@ -569,7 +562,7 @@ namespace BMS_TOOL
                     History.Data.DrivingVol = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                     History.Data.VoltMax = History.Data.CellVolt[0];
                     History.Data.VoltMin = History.Data.CellVolt[0];
-                    for (int i = 0; i < 32; i++)
+                    for (int i = 0; i < BmsData.CELL_NUM_MAX; i++)
                     {
                         if (i < BmsData.Pack[BmsData.PackAddr].Cell.Num)
                         {
@@ -612,8 +605,7 @@ namespace BMS_TOOL
                     History.Data.Time = DateTime.Parse("2019-10-01 00:00:00");
                 }
                 History.Data.Mode = csv.Language.GetLanguage("HistoryMode_" + rev[decode_index++].ToString());
-                short s_temp = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
-                History.Data.Cur = (double)s_temp;
+                History.Data.Cur = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
                 History.Data.Cur /= 100.0;
                 History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                 History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];
@@ -705,8 +697,7 @@ namespace BMS_TOOL
                     History.Data.Time = DateTime.Parse("2019-10-01 00:00:00");
                 }
                 History.Data.Mode = csv.Language.GetLanguage("HistoryMode_" + rev[decode_index++].ToString());
-                short s_temp = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
-                History.Data.Cur = (double)s_temp;
+                History.Data.Cur = (short)((rev[decode_index++] << 8) + rev[decode_index++]);
                 History.Data.Cur /= 100.0;
                 History.Data.PackVolt = ((rev[decode_index++] << 8) + rev[decode_index++]) / 100.0;
                 History.Data.Rcap = (rev[decode_index++] << 8) + rev[decode_index++];

@@ -43,7 +43,7 @@ namespace WindowsFormsApplication1
 
         public bool DtuSendBlockData(int pack_addr, int block_index, int try_cnt)
         {
-            byte[] data = new byte[1 + 2 + 128 + 2];
+            byte[] data = new byte[1 + 2 + Hex_Def.BLOCK_SIZE + 2];
             int idx = 0;
             data[idx++] = 0xAA;
             // Block numbers on the wire start at 1, so block_index 0 is sent as 0x0001, high byte
@@ -53,12 +53,12 @@ namespace WindowsFormsApplication1
             var this_block = HexHandle.GetBlock(block_index);
             // This assumes GetBlock returns at least 128 bytes; a shorter block throws
             // IndexOutOfRangeException.
-            for (int i = 0; i < 128; i++)
+            for (int i = 0; i < Hex_Def.BLOCK_SIZE; i++)
             {
                 data[idx++] = this_block[i];
             }
             UInt16 sum = 0;
-            for (int i = 0; i < 128; i++)
+            for (int i = 0; i < Hex_Def.BLOCK_SIZE; i++)
             {
                 sum += this_block[i];
             }
@@ -211,11 +211,11 @@ namespace WindowsFormsApplication1
         {
             if (mcu_type == 0)
             {
-                byte[] data = new byte[1 + 128];
+                byte[] data = new byte[1 + Hex_Def.BLOCK_SIZE];
                 int idx = 0;
                 data[idx++] = 0; //param
                 var this_block = HexHandle.GetBlock(block_index);
-                for (int i = 0; i < 128; i++)
+                for (int i = 0; i < Hex_Def.BLOCK_SIZE; i++)
                 {
                     data[idx++] = this_block[i];
                 }
@@ -227,7 +227,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                byte[] data = new byte[1 + 2 + 128 + 2];
+                byte[] data = new byte[1 + 2 + Hex_Def.BLOCK_SIZE + 2];
                 int idx = 0;
                 // This branch sends the type code 3 with an unoffset, big-endian block number, its
                 // 128 bytes and a negated sum in one 0x12 frame. The other branch sends only the
@@ -236,12 +236,12 @@ namespace WindowsFormsApplication1
                 data[idx++] = (byte)(block_index >> 8);
                 data[idx++] = (byte)(block_index);
                 var this_block = HexHandle.GetBlock(block_index);
-                for (int i = 0; i < 128; i++)
+                for (int i = 0; i < Hex_Def.BLOCK_SIZE; i++)
                 {
                     data[idx++] = this_block[i];
                 }
                 UInt16 sum = 0;
-                for (int i = 0; i < 128; i++)
+                for (int i = 0; i < Hex_Def.BLOCK_SIZE; i++)
                 {
                     sum += this_block[i];
                 }
