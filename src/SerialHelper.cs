@@ -38,40 +38,40 @@ public class SerialHelper
                 }
             }
         }
-        int[] board = new int[com_ver.Count];
-        for (int i = 0; i < board.Length; i++)   //string转化成int 然后排序 然后输出port.name[i] 用新List 重新输出排序后的值
+        int[] port_num = new int[com_ver.Count];
+        for (int i = 0; i < port_num.Length; i++)   //string转化成int 然后排序 然后输出port.name[i] 用新List 重新输出排序后的值
         {
 
             // Names longer than four characters have a two-digit number, e.g. "COM12" gives
             // Substring(3, 2) = "12".
             if (com_ver[i].Length > 4)
             {
-                board[i] = Convert.ToByte(com_ver[i].Substring(3, 2));
+                port_num[i] = Convert.ToByte(com_ver[i].Substring(3, 2));
             }
             else
             {
-                board[i] = Convert.ToByte(com_ver[i].Substring(3, 1));
+                port_num[i] = Convert.ToByte(com_ver[i].Substring(3, 1));
             }
         }
 
-        for (int i = 0; i < board.Length - 1; i++)
+        for (int i = 0; i < port_num.Length - 1; i++)
         {
             // Bubble sort that swaps through addition and subtraction, with no temp variable; the
             // values are at most 99, so the sums cannot overflow.
-            for (int j = board.Length - 1; j > i; --j)
+            for (int j = port_num.Length - 1; j > i; --j)
             {
-                if (board[j] < board[j - 1])
+                if (port_num[j] < port_num[j - 1])
                 {
-                    board[j] = board[j] + board[j - 1];
-                    board[j - 1] = board[j] - board[j - 1];
-                    board[j] = board[j] - board[j - 1];
+                    port_num[j] = port_num[j] + port_num[j - 1];
+                    port_num[j - 1] = port_num[j] - port_num[j - 1];
+                    port_num[j] = port_num[j] - port_num[j - 1];
                 }
             }
         }
         com_ver.Clear();
-        for (int i = 0; i < board.Length; i++)//把排序后的com 口输出到 port.name[i]
+        for (int i = 0; i < port_num.Length; i++)//把排序后的com 口输出到 port.name[i]
         {
-            com_ver.Add("COM" + board[i].ToString());
+            com_ver.Add("COM" + port_num[i].ToString());
         }
         return com_ver.ToArray();
 
@@ -180,7 +180,7 @@ public class SerialHelper
                 dalay *= 2;
             }
             byte[] rev_array = ReceiveMessage(dalay, rev_len, send);
-            // On a single-wire link the board receives our own frame back first; the prefix is cut
+            // On a single-wire link the port_num receives our own frame back first; the prefix is cut
             // only when every sent byte matches, so a reply that only partly matches is returned
             // whole.
             if (SingleWire)

@@ -38,7 +38,6 @@ namespace BMS_TOOL
             // created.
             if (Lock == true)
             {
-                int mm = workbook.Count;
                 sheet.ProtectSheet("password");
                 workbook.SetSheetHidden(workbook.Count - 1, true);
 
@@ -95,10 +94,10 @@ namespace BMS_TOOL
                     ICell cell = rows.CreateCell(j, CellType.String);
                     /*样式调整*/
 
-                    object obj = dataGridView.Rows[i].Cells[j].Value;
+                    object value = dataGridView.Rows[i].Cells[j].Value;
                     // Cells are typed from their .NET value type; any other type, null included,
                     // is written as an empty string.
-                    if (obj is int)
+                    if (value is int)
                     {
                         if (dataGridView.Rows[i].Cells[j].Style.BackColor == Color.Yellow)
                         {
@@ -114,19 +113,19 @@ namespace BMS_TOOL
                         }
                         cell.SetCellValue((int)dataGridView.Rows[i].Cells[j].Value);
                     }
-                    else if (obj is float)
+                    else if (value is float)
                     {
                         double d = (float)(dataGridView.Rows[i].Cells[j].Value);
                         cell.SetCellValue(d);
                         cell.CellStyle = style[3];
                     }
-                    else if (obj is double)
+                    else if (value is double)
                       {
                          double d = (double)(dataGridView.Rows[i].Cells[j].Value);
                          cell.SetCellValue(d);
                             cell.CellStyle = style[3];
                      }
-                    else if (obj is string)
+                    else if (value is string)
                     {
                         cell.SetCellValue((string)dataGridView.Rows[i].Cells[j].Value);
                         cell.CellStyle = style[4];
@@ -166,7 +165,6 @@ namespace BMS_TOOL
             ICellStyle[] style;
             if (Lock == true)
             {
-                int mm = workbook.Count;
                 sheet.ProtectSheet("password");
                 workbook.SetSheetHidden(workbook.Count - 1, true);
 
@@ -228,13 +226,13 @@ namespace BMS_TOOL
                     ICell cell = rows.CreateCell(j, CellType.String);
                     /*样式调整*/
 
-                    object obj = list[i].Cells[j].Value;
+                    object value = list[i].Cells[j].Value;
                     Size head_total = TextRenderer.MeasureText(Convert.ToString(list[i].Cells[j].Value), font);
                     if (head_size[j] < head_total.Width)
                     {
                         head_size[j] = head_total.Width;
                     }
-                    if (obj is int)
+                    if (value is int)
                     {
                         if (list[i].Cells[j].Style.BackColor == Color.Yellow)
                         {
@@ -250,19 +248,19 @@ namespace BMS_TOOL
                         }
                         cell.SetCellValue((int)list[i].Cells[j].Value);
                     }
-                    else if (obj is float)
+                    else if (value is float)
                     {
                         double d = (float)(list[i].Cells[j].Value);
                         cell.SetCellValue(d);
                         cell.CellStyle = style[3];
                     }
-                    else if (obj is double)
+                    else if (value is double)
                     {
                         double d = (double)(list[i].Cells[j].Value);
                         cell.SetCellValue(d);
                         cell.CellStyle = style[3];
                     }
-                    else if (obj is string)
+                    else if (value is string)
                     {
                         cell.SetCellValue((string)list[i].Cells[j].Value);
                         cell.CellStyle = style[4];

@@ -210,9 +210,9 @@ namespace WindowsApplication1
             public byte Reserved;
             [MarshalAs(UnmanagedType.ByValArray, SizeConst=8)]
             public byte[] str_Serial_Num;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst=0x10)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst=16)]
             public byte[] str_hw_Type;
-            [MarshalAs(UnmanagedType.ByValArray, SizeConst=0x10)]
+            [MarshalAs(UnmanagedType.ByValArray, SizeConst=16)]
             public byte[] str_Usb_Serial;
         }
 

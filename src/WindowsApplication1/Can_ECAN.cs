@@ -52,7 +52,7 @@ namespace WindowsApplication1
         [DllImport("ECANVCI.dll", EntryPoint="ClearBuffer")]
         public static extern ECANStatus ClearBuffer(uint DeviceType, uint DeviceInd, uint CANInd);
         [DllImport("ECANVCI.dll", EntryPoint="ReadBoardInfo")]
-        public static extern ECANStatus ReadBoardInfo(uint DeviceType, uint DeviceInd, out VCI_BOARD_INFO ReadErrInfo);
+        public static extern ECANStatus ReadBoardInfo(uint DeviceType, uint DeviceInd, out VCI_BOARD_INFO BoardInfo);
 
         /// <summary>
         /// Because of the int arguments, this binds to the wrapper, not the extern; casting to uint

@@ -225,12 +225,12 @@ namespace WindowsFormsApplication1
         {
             foreach (var item in allCtrls)
             {
-                string color = csv.Language.GetLanguage(item.Name);
+                string text = csv.Language.GetLanguage(item.Name);
                 // An empty result means no translation exists for that control name, and the
                 // designer text is kept.
-                if (color != "")
+                if (text != "")
                 {
-                    item.Text = color;
+                    item.Text = text;
                 }
             }
         }
@@ -752,10 +752,10 @@ namespace WindowsFormsApplication1
                 {
                     foreach (var item in allCtrls)
                     {
-                        string color = Language.GetLanguage(item.Name);
-                        if (color != "")
+                        string text = Language.GetLanguage(item.Name);
+                        if (text != "")
                         {
-                            item.Text = color;
+                            item.Text = text;
                         }
                     }
 
