@@ -119,7 +119,6 @@ import datetime
 import errno
 import json
 import os
-import random
 import select
 import signal
 import socket
@@ -220,17 +219,11 @@ def checksum16(data):
 
 
 def enable_write_answer(challenge):
-    """The value EnableWrite (Protocol.5.cs) sends back for a challenge."""
+    """The value EnableWrite (Protocol.Info.cs) sends back for a challenge."""
     k = sum(challenge) % 5
     res = (crc8_exponents("8540", challenge), crc8_exponents("8210", challenge),
            crc8_exponents("864321", challenge), crc16_modbus(challenge), checksum16(challenge))[k]
     return res & 0xFFFF
-
-
-def encode_request(addr, cmd, data):
-    body = bytes([addr & 0xFF, cmd & 0xFF, (len(data) >> 8) & 0xFF, len(data) & 0xFF]) + bytes(data)
-    crc = crc16_modbus(body)
-    return bytes([SOI_REQ]) + body + bytes([crc & 0xFF, crc >> 8])
 
 
 def encode_reply(addr, cmd, status, payload, bad_crc=False):
@@ -416,7 +409,7 @@ class Board:
         regs[REG_NTC_CFG] = 0x7F
         for r in list(range(REG_EXT_ANALOG, REG_CUR_OFS + 1)) + list(range(REG_CELL_OFS2, REG_CELL_OFS2 + 16)):
             regs[r] = 0
-        regs[0x202] = 0x2000   # burglar-alarm function: bit 5 of the high byte (Item3[1])
+        regs[0x202] = 0x2000   # burglar-alarm function word; the flag the program reads (bit 5 of the low byte) is clear
         regs[0x20E] = 30       # burglar-alarm time
         s = {
             "model": model, "addr": addr,

@@ -172,9 +172,9 @@ namespace BMS_TOOL
 
 		/// <summary>
 		/// Tells the calibrate buttons apart by the sender and queues the matching job with the
-		/// typed target. No code names the calibration registers, so this is the reading taken: the
-		/// worker sends the true value through SendCommandCalib (which enables writing itself) to the
-		/// register of the offset it changes, as GetCalibOffset reads them, in that offset's units:
+		/// typed target. The worker sends the true value through SendCommandCalib (which enables
+		/// writing itself) to the register of the offset it changes, as GetCalibOffset reads them,
+		/// in that offset's units:
 		/// cell N: 0xB9 + N - 1 for cells 1 to 16, 0x100 + N - 17 above that; mV.
 		/// pack: 0xC9; 0.01 V, as PackOffset is scaled.
 		/// temp N: 0xCA + N - 1 for temps 1 to 7; 0.1 ℃, as the temperature offsets (and the binary
@@ -183,7 +183,7 @@ namespace BMS_TOOL
 		/// block, which GetCalibOffset reads but does not use; 0.01 A.
 		/// Signed values go as their 16-bit pattern, since a negative one does not survive
 		/// SendCommandCalib's / and % split. Batch sends every cell up to Cell.Num with its own
-		/// target. Reset is FactorySetting (0xA4), the call named like the flag.
+		/// target. Reset is FactorySetting (0xA4).
 		/// </summary>
 		private void button_calib_Click(object sender, EventArgs e)
 		{
@@ -303,8 +303,8 @@ namespace BMS_TOOL
 		}
 
 		/// <summary>
-		/// No code names a register of its own for the special current, so it calibrates the one
-		/// current offset (0xD1, 0.01 A) like the current rows.
+		/// The special current calibrates the one current offset (0xD1, 0.01 A), like the current
+		/// rows.
 		/// </summary>
 		private void button_SpecialCurCalib_Click(object sender, EventArgs e)
 		{

@@ -29,7 +29,7 @@ namespace BMS_TOOL
             public int Mileage;
             public int Cycle;
             public double[] Temp = new double[8];
-            public int[] CellVolt = new int[32];
+            public int[] CellVolt = new int[BmsData.CELL_NUM_MAX];
             public int VoltMax;
             public int VoltMin;
             public int VoltDif;
